@@ -1,0 +1,36 @@
+using WeldaLio.Utilily;
+using MvvmCross.Core.ViewModels;
+using Xamarin.Forms;
+
+namespace WeldaLio.Core.ViewModels
+{
+    /// <summary>
+    /// 和设备相关的页面 基类
+    /// 增加了设备 id
+    /// </summary>
+    public class DeviceBaseViewModel : BaseViewModel
+    {
+        /// <summary>
+        /// 设备名称
+        /// </summary>
+        public string EquipmentName { get; set; }
+
+        /// <summary>
+        /// 网络侧数据库保存的 设备id
+        /// </summary>
+        public int NetDeviceId { get; set; } = -1;
+    }
+    /// <summary>
+    /// Title and value texts shared by the statistics and production pages for the total, selected
+    /// and average figures.
+    /// </summary>
+    public interface IDeviceDetailsStatisticsTitleViewModel
+    {
+        string TitleTotal { get; }
+        string TitleTotalBar { get; }
+        string TitleTotalAvg { get; }
+        string ValueTotal { get; }
+        string ValueTotalBar { get; }
+        string ValueTotalAvg { get; }
+    }
+}

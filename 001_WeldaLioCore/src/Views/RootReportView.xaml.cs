@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+using WeldaLio.Core.ViewModels.Home;
+using MvvmCross.Forms.Views;
+namespace WeldaLio.Core.Views
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class RootReportView : MvxBaseView
+	{
+		public RootReportView()
+		{
+			// Builds the list and empty notice declared in RootReportView.xaml.
+			InitializeComponent();
+		}
+
+	}
+}
