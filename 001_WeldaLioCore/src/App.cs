@@ -3,6 +3,7 @@ using WeldaLio.Core.ViewModels;
 using WeldaLio.Core.WebApi;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
+using MvvmCross.Platform.IoC;
 
 namespace WeldaLio.Core
 {

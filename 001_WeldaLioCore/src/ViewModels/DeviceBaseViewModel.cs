@@ -20,17 +20,4 @@ namespace WeldaLio.Core.ViewModels
         /// </summary>
         public int NetDeviceId { get; set; } = -1;
     }
-    /// <summary>
-    /// Title and value texts shared by the statistics and production pages for the total, selected
-    /// and average figures.
-    /// </summary>
-    public interface IDeviceDetailsStatisticsTitleViewModel
-    {
-        string TitleTotal { get; }
-        string TitleTotalBar { get; }
-        string TitleTotalAvg { get; }
-        string ValueTotal { get; }
-        string ValueTotalBar { get; }
-        string ValueTotalAvg { get; }
-    }
 }

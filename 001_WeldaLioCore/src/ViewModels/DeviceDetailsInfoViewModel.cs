@@ -225,8 +225,8 @@ namespace WeldaLio.Core.ViewModels
         }
         private void DeleteDevice()
         {
-            // Deletion is allowed only while the machine is in the Lost state.
-            if (this.DetailsInfo.WorkStatus != WorkStatusEnum.Lost)
+            // Deletion is allowed only while the machine is offline.
+            if (this.DetailsInfo.WorkStatus != DeviceWorkStatus.Offline)
             {
                 ShowInfo("设备不在离线状态，无法删除。");
                 return;

@@ -21,7 +21,7 @@ namespace WeldaLio.Core.ViewModels
         {
             // Trims surrounding whitespace before checking length, so the feedback must have at
             // least ten characters apart from leading and trailing spaces.
-            Message = Message.Trim();
+            Message = Message?.Trim() ?? string.Empty;
             if (Message.Length < 10)
             {
                 ShowInfo("字数少于10个");

@@ -1,5 +1,4 @@
 using WeldaLio.Core.WebApi;
-using ManufactorTool.Forms.Helper;
 using MvvmCross.Core.ViewModels;
 using Rg.Plugins.Popup.Extensions;
 using System;

@@ -1,4 +1,3 @@
-using WeldaLio.Core.Helpers;
 using WeldaLio.Core.Interfaces;
 using MvvmCross.Core.ViewModels;
 using System;

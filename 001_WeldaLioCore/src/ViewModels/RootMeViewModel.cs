@@ -111,7 +111,7 @@ namespace WeldaLio.Core.ViewModels
         }
 
         /// <summary>
-        /// Only a "not newest" result shows a message here; any exception from the check is
+        /// Only an OK (already newest) result shows a message here; any exception from the check is
         /// replaced by a SwaggerException so the safe-command wrapper reports one fixed text.
         /// </summary>
         private async Task CheckUpdate()
@@ -120,7 +120,7 @@ namespace WeldaLio.Core.ViewModels
             try
             {
                 var result = await VersionChecker.CheckUpdate();
-                if (result != VersionResult.NewOne)
+                if (result == VersionChecker.VersionCheckerResult.OK)
                 {
                     ShowInfo("已经是最新版本");
                 }

@@ -1,6 +1,7 @@
 using WeldaLio.Core.Properties;
 using WeldaLio.Core.WebApi;
 using SelreRel;
+using SkiaSharp.Views.Forms;
 using MvvmCross.Core.ViewModels;
 using Rg.Plugins.Popup.Extensions;
 using System.Collections.Generic;

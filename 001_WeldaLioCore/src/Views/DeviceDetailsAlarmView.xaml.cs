@@ -1,5 +1,3 @@
-using WeldaLio.Core.Common;
-using WeldaLio.Core.Common.Constant;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using WeldaLio.Core.CustomControl;
 using WeldaLio.Core.XamarinExtension;
 using WeldaLio.Core.ViewModels;
 

@@ -1,5 +1,4 @@
 using Xamarin.Forms.Xaml;
-using WeldaLio.Core.ViewModels.Home;
 using MvvmCross.Forms.Views;
 namespace WeldaLio.Core.Views
 {

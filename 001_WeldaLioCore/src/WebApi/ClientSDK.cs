@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
-using WeldaLio.Core.AppData;
 namespace WeldaLio.Core.WebApi
 {
     [Newtonsoft.Json.JsonObjectAttribute(Newtonsoft.Json.MemberSerialization.OptIn)]

@@ -42,7 +42,7 @@ namespace WeldaLio.Core.WebApi
 
         private void OnTappedDevice()
         {
-            NavigateHelper<DeviceDetailsParamItemViewModel>.NewInstance().WithParam(o => o.QueryItem, this)
+            NavigateHelper<ViewModels.DeviceDetailsParamItemViewModel>.NewInstance().WithParam(o => o.QueryItem, this)
                 .WithParam(o => o.ShowAllowUser, false)
                 .Navigate();
         }

@@ -1,5 +1,4 @@
 using System;
-using WeldaLio.Core.SerializableEntity;
 using WeldaLio.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using Newtonsoft.Json;

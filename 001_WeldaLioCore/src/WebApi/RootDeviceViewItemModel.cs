@@ -1,4 +1,3 @@
-using WeldaLio.Core.Extension;
 using WeldaLio.Core.XamarinExtension;
 using MvvmCross.Core.ViewModels;
 using Newtonsoft.Json;
@@ -59,7 +58,7 @@ namespace WeldaLio.Core.WebApi
             {
                 switch (WorkStatus)
                 {
-                    case DeviceWorkStatus.Disconnect:
+                    case DeviceWorkStatus.Offline:
                         return Color.FromHex("FF544F");
                     case DeviceWorkStatus.PowerOn:
                         return Color.FromHex("FF9000");

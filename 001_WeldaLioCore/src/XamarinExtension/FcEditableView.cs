@@ -31,8 +31,7 @@ namespace WeldaLio.Core.XamarinExtension
 
         protected override void OnAdjustLayout()
         {
-            // The base label layout only appends, so clearing here keeps repeated passes from
-            // stacking duplicate rows.
+            // Clearing here keeps repeated passes from stacking duplicate rows.
             Children.Clear();
             // Without an editor, edit mode falls back to the read-only label layout.
             if (IsEditMode && EditorView != null)

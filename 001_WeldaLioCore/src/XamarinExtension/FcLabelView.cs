@@ -60,12 +60,12 @@ namespace WeldaLio.Core.XamarinExtension
         }
 
         /// <summary>
-        /// This appends to Children without clearing, so a caller that rebuilds must clear first.
-        /// The stack and the divider share the single grid cell, with the divider drawn at its
-        /// bottom edge.
+        /// Each pass replaces the children. The stack and the divider share the single grid cell,
+        /// with the divider drawn at its bottom edge.
         /// </summary>
         protected override void OnAdjustLayout()
         {
+            Children.Clear();
             var stack = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal,

@@ -614,7 +614,7 @@ namespace Com.Umeng.Message.Tag
 		public interface ITCallBack : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.message.tag']/class[@name='TagManager']/interface[@name='TCallBack']/method[@name='onMessage' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.umeng.message.common.inter.ITagManager.Result']]"
-			[Register ("onMessage", "(ZLcom/umeng/message/common/inter/ITagManager$Result;)V", "GetOnMessage_ZLcom_umeng_message_common_inter_ITagManager_Result_Handler:Com.Umeng.Message.Tag.TagManager/ITCallBackInvoker, CyveRix.Android")]
+			[Register ("onMessage", "(ZLcom/umeng/message/common/inter/ITagManager$Result;)V", "GetOnMessage_ZLcom_umeng_message_common_inter_ITagManager_Result_Handler:Com.Umeng.Message.Tag.TagManager/ITCallBackInvoker, UMengPushBinding.Android")]
 			void OnMessage (bool p0, global::Com.Umeng.Message.Common.Inter.TagManagerResult p1);
 		}
 
@@ -623,7 +623,7 @@ namespace Com.Umeng.Message.Tag
 		public interface ITagListCallBack : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.message.tag']/class[@name='TagManager']/interface[@name='TagListCallBack']/method[@name='onMessage' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;']]"
-			[Register ("onMessage", "(ZLjava/util/List;)V", "GetOnMessage_ZLjava_util_List_Handler:Com.Umeng.Message.Tag.TagManager/ITagListCallBackInvoker, CyveRix.Android")]
+			[Register ("onMessage", "(ZLjava/util/List;)V", "GetOnMessage_ZLjava_util_List_Handler:Com.Umeng.Message.Tag.TagManager/ITagListCallBackInvoker, UMengPushBinding.Android")]
 			void OnMessage (bool p0, global::System.Collections.Generic.IList<string> p1);
 		}
 
@@ -632,7 +632,7 @@ namespace Com.Umeng.Message.Tag
 		public interface IWeightedTagListCallBack : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.message.tag']/class[@name='TagManager']/interface[@name='WeightedTagListCallBack']/method[@name='onMessage' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='java.util.Hashtable']]"
-			[Register ("onMessage", "(ZLjava/util/Hashtable;)V", "GetOnMessage_ZLjava_util_Hashtable_Handler:Com.Umeng.Message.Tag.TagManager/IWeightedTagListCallBackInvoker, CyveRix.Android")]
+			[Register ("onMessage", "(ZLjava/util/Hashtable;)V", "GetOnMessage_ZLjava_util_Hashtable_Handler:Com.Umeng.Message.Tag.TagManager/IWeightedTagListCallBackInvoker, UMengPushBinding.Android")]
 			void OnMessage (bool p0, global::Java.Util.Hashtable p1);
 		}
 

@@ -1,0 +1,23 @@
+// Stand-in for Microcharts' Entry: one value of a chart with its labels and colours.
+using SkiaSharp;
+
+namespace Microcharts
+{
+    public class Entry
+    {
+        public Entry(float value)
+        {
+            Value = value;
+        }
+
+        public float Value { get; }
+
+        public string Label { get; set; }
+
+        public string ValueLabel { get; set; }
+
+        public SKColor Color { get; set; } = SKColors.Black;
+
+        public SKColor TextColor { get; set; } = SKColors.Gray;
+    }
+}
