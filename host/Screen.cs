@@ -93,20 +93,15 @@ namespace WeldaLio.Host
             if (page == null)
                 return "(blank screen)\n";
 
-            var main = Application.Current.MainPage;
-            var top = main.Navigation.ModalStack.LastOrDefault() ?? main;
             var title = page is TabbedPage tabsTitle ? tabsTitle.Title : page.Title;
             if (string.IsNullOrEmpty(title) && page.Parent is TabbedPage parentTabs)
                 title = parentTabs.Title;
             Add(0, "== " + (title ?? ""));
 
-            // The toolbar of the page and of the pages holding it.
-            for (Element e = page; e != null && e != top.Parent; e = e.Parent)
-            {
-                if (e is Page holder)
-                    foreach (var item in holder.ToolbarItems)
-                        AddTarget(0, new Target { Element = item }, "(toolbar) " + item.Text);
-            }
+            // The toolbar of the page and of its current tab.
+            for (var holder = page; holder != null; holder = (holder as TabbedPage)?.CurrentPage)
+                foreach (var item in holder.ToolbarItems)
+                    AddTarget(0, new Target { Element = item }, "(toolbar) " + (string.IsNullOrEmpty(item.Text) ? (item.IconImageSource as FileImageSource)?.File : item.Text));
 
             Walk(page, 0, null);
 
@@ -165,7 +160,7 @@ namespace WeldaLio.Host
         // tappable layout); each acted-on element starts its own line.
         void Walk(Element e, int indent, Line into)
         {
-            if (e is VisualElement visual && !visual.IsVisible)
+            if (e == null || e is VisualElement visual && !visual.IsVisible)
                 return;
 
             switch (e)
@@ -189,12 +184,20 @@ namespace WeldaLio.Host
             if (IsActedOn(e))
             {
                 var line = AddTarget(indent, new Target { Element = e }, own);
-                into = line;
-                indent++;
+                // What a tap acts on shows its texts on its own line; a pull or swipe area does not.
+                WalkChildren(e, indent + 1, IsTapped(e) ? line : null);
+                if (line.Texts.Count == 0)
+                    line.Texts.Add($"({e.GetType().Name})");
+                return;
             }
             else if (own != null)
                 Text(indent, into, own);
 
+            WalkChildren(e, indent, into);
+        }
+
+        void WalkChildren(Element e, int indent, Line into)
+        {
             if (e is SKCanvasView || e is Entry || e is Editor || e is SearchBar || e is Picker || e is Button)
                 return;
             foreach (var child in ((IElementController)e).LogicalChildren.ToList())
@@ -219,7 +222,7 @@ namespace WeldaLio.Host
             {
                 var label = entry.GetType().GetProperty("Label")?.GetValue(entry);
                 var value = entry.GetType().GetProperty("ValueLabel")?.GetValue(entry) ?? entry.GetType().GetProperty("Value")?.GetValue(entry);
-                return $"{label}={value}";
+                return string.IsNullOrEmpty(label?.ToString()) ? $"{value}" : $"{label}={value}";
             });
             return "(chart) " + (parts == null ? "" : string.Join(", ", parts));
         }
@@ -274,15 +277,16 @@ namespace WeldaLio.Host
         {
             if (_appeared.Add(cell))
                 list.SendCellAppearing(cell);
-            var line = AddTarget(indent, new Target { List = list, Cell = cell, Group = group, Index = index }, null);
-            switch (cell)
+            // A row whose view takes the tap itself (a tap gesture) is numbered once, as that view.
+            if (cell is ViewCell viewCell && viewCell.View != null && IsActedOn(viewCell.View) && IsTapped(viewCell.View))
+                Walk(viewCell.View, indent, null);
+            else
             {
-                case ViewCell viewCell when viewCell.View != null:
-                    Walk(viewCell.View, indent + 1, line);
-                    break;
-                default:
+                var line = AddTarget(indent, new Target { List = list, Cell = cell, Group = group, Index = index }, null);
+                if (cell is ViewCell holder)
+                    Walk(holder.View, indent + 1, line);
+                else
                     line.Texts.AddRange(CellTexts(cell));
-                    break;
             }
             foreach (var menu in cell.ContextActions)
                 AddTarget(indent + 1, new Target { Element = menu }, "(menu) " + menu.Text);
@@ -325,6 +329,9 @@ namespace WeldaLio.Host
                 return true;
             return CommandOf(e) != null;
         }
+
+        static bool IsTapped(Element e) =>
+            !(e is PullToRefreshLayout) && (!(e is View view) || view.GestureRecognizers.Count == 0 || view.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || CommandOf(e) != null || e is SKCanvasView);
 
         static ICommand CommandOf(Element e) => e.GetType().GetProperty("Command", typeof(ICommand))?.GetValue(e) as ICommand;
 

@@ -106,7 +106,7 @@ namespace WeldaLio.Server
             var rnd = new Random(NetDeviceId);
             double R(double[] range) => range[0] + rnd.NextDouble() * (range[1] - range[0]);
             if (Use != null)
-                for (int day = Use.Days - 1; day >= 0; day--)
+                for (int day = Use.Days - 1; day >= Use.EndDaysAgo; day--)
                     for (int shift = 1; shift <= 3; shift++)
                     {
                         var start = now.Date.AddDays(-day).AddHours((shift - 1) * 8);
@@ -162,10 +162,10 @@ namespace WeldaLio.Server
         }
     }
 
-    /// <summary>Seed of a device's production history: per shift, work time and counts drawn from these ranges.</summary>
+    /// <summary>Seed of a device's production history: per shift of the last Days days, work time and counts drawn from these ranges.</summary>
     public class UseSeed
     {
-        public int Days = 30, DieDays = 5;
+        public int Days = 30, DieDays = 5, EndDaysAgo;        // EndDaysAgo: the device stopped producing that many days ago
         public double Cycle = 60;                                  // ideal cycle, seconds
         public double[] WorkRatio = { 0.6, 0.9 }, PerfRatio = { 0.8, 0.95 }, BadRatio = { 0.01, 0.03 };
         public double TryRatio = 0.01;

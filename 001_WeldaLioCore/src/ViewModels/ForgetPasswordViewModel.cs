@@ -23,7 +23,13 @@ namespace WeldaLio.Core.ViewModels
 
         public string WaitingText => _leftSeconds <= 0 ? "获取验证码" : $"{_leftSeconds}秒后重发";
 
-        public ICommand SendCodeCommand => NewSafeCommand(OnSendCode);
+        public ForgetPasswordViewModel()
+        {
+            // Made once: the button takes a new command as enabled, which would undo SendCodeEnable.
+            SendCodeCommand = NewSafeCommand(OnSendCode);
+        }
+
+        public ICommand SendCodeCommand { get; private set; }
 
         public ICommand ResetPasswdCommand => NewSafeCommand(OnResetPasswd);
 
