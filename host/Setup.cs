@@ -31,14 +31,15 @@ namespace WeldaLio.Host
 
         /// <summary>
         /// InitAppType reads the local settings kept in Application.Properties, so it runs here, once the
-        /// Forms app exists; it aims ApiClient at the variant's own server, then --server replaces that.
+        /// Forms app exists. --server is the setting that aims ApiClient at this machine: it stands in for the
+        /// variant's own server here and wherever the app changes the variant later (SelectServerView).
         /// </summary>
         protected override void InitializeLastChance()
         {
             OsApi = new OsApiService(_dataDir);
             Mvx.RegisterSingleton<IOsApiService>(OsApi);
+            ApiClient.ServerOverride = _server;
             ((App)App).InitAppType(_variant);
-            ApiClient.ChangeServer(_server.Host, _server.Port);
             base.InitializeLastChance();
         }
     }

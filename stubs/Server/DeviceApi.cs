@@ -64,7 +64,7 @@ namespace WeldaLio.Server
             return list;
         }
 
-        static IEnumerable<Device> Scope(Call c, int netDeviceId) => netDeviceId == 0 ? c.Store.DevicesOf(c.User) : new[] { Find(c, netDeviceId) };
+        static IEnumerable<Device> Scope(Call c, int netDeviceId) => netDeviceId <= 0 ? c.Store.DevicesOf(c.User) : new[] { Find(c, netDeviceId) };
 
         static DeviceDetailsStatisticsViewModel Production(Call c, DeviceStatisticsQuery q)
         {

@@ -37,9 +37,17 @@ namespace WeldaLio.Core.WebApi
 			get { return BaseUrl + "/Files"; }
 		}
 
+		/// <summary>The start's setting (--server): when set, every ChangeServer aims at it instead of the variant's host.</summary>
+		public static Uri ServerOverride { get; set; }
+
 		/// <summary>Points Default at another server; the name stays.</summary>
 		public static void ChangeServer(string host, int port)
 		{
+			if (ServerOverride != null)
+			{
+				host = ServerOverride.Host;
+				port = ServerOverride.Port;
+			}
 			Default = new ApiClient(host, port, Default._name);
 		}
 
