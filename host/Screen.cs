@@ -93,6 +93,15 @@ namespace WeldaLio.Host
             if (page == null)
                 return "(blank screen)\n";
 
+            // Like the renderer, lays the shown page out on the phone's screen (this sizes and draws
+            // the SkiaSharp views).
+            var shown = (Page)page.Navigation.ModalStack.LastOrDefault() ?? Application.Current.MainPage;
+            var size = Device.Info.ScaledScreenSize;
+            if (shown.Bounds.Size != size)
+                shown.Layout(new Rectangle(0, 0, size.Width, size.Height));
+            if (page is TabbedPage current && current.CurrentPage != null && current.CurrentPage.Bounds.Size.Width <= 0)
+                current.CurrentPage.Layout(new Rectangle(0, 0, size.Width, size.Height));
+
             var title = page is TabbedPage tabsTitle ? tabsTitle.Title : page.Title;
             if (string.IsNullOrEmpty(title) && page.Parent is TabbedPage parentTabs)
                 title = parentTabs.Title;
@@ -128,14 +137,25 @@ namespace WeldaLio.Host
             }
 
             var text = new StringBuilder();
+            _shown.Clear();
             foreach (var line in _lines)
             {
                 var body = string.Join(" | ", line.Texts.Where(t => !string.IsNullOrWhiteSpace(t)).Select(t => t.Replace("\n", " ").Trim()));
                 if (line.Prefix.Length == 0 && body.Length == 0)
                     continue;
                 text.Append(new string(' ', line.Indent * 2)).Append(line.Prefix).Append(body).Append('\n');
+                _shown.Add(line.Prefix + body);
             }
             return text.ToString();
+        }
+
+        readonly List<string> _shown = new List<string>();
+
+        /// <summary>For tests: the N of the first numbered line of the last render holding text, or 0.</summary>
+        public int NumberOf(string text)
+        {
+            var line = _shown.FirstOrDefault(l => l.StartsWith("[") && l.Contains(text));
+            return line == null ? 0 : int.Parse(line.Substring(1, line.IndexOf(']') - 1));
         }
 
         Line Add(int indent, string text)
@@ -277,9 +297,9 @@ namespace WeldaLio.Host
         {
             if (_appeared.Add(cell))
                 list.SendCellAppearing(cell);
-            // A row whose view takes the tap itself (a tap gesture) is numbered once, as that view.
-            if (cell is ViewCell viewCell && viewCell.View != null && IsActedOn(viewCell.View) && IsTapped(viewCell.View))
-                Walk(viewCell.View, indent, null);
+            // A row whose view takes the tap itself (a tap gesture covering it) is numbered once, as that view.
+            if (cell is ViewCell viewCell && CoveringTapTarget(viewCell.View) is Element covering)
+                Walk(covering, indent, null);
             else
             {
                 var line = AddTarget(indent, new Target { List = list, Cell = cell, Group = group, Index = index }, null);
@@ -290,6 +310,21 @@ namespace WeldaLio.Host
             }
             foreach (var menu in cell.ContextActions)
                 AddTarget(indent + 1, new Target { Element = menu }, "(menu) " + menu.Text);
+        }
+
+        /// <summary>The tappable view filling e, found down a chain of layouts with one visible child each.</summary>
+        static Element CoveringTapTarget(Element e)
+        {
+            while (e is View view && view.IsVisible)
+            {
+                if (IsActedOn(e))
+                    return IsTapped(e) ? e : null;
+                var children = ((IElementController)e).LogicalChildren.OfType<View>().Where(c => c.IsVisible).ToList();
+                if (children.Count != 1)
+                    return null;
+                e = children[0];
+            }
+            return null;
         }
 
         static IEnumerable<string> CellTexts(Cell cell)
@@ -378,7 +413,8 @@ namespace WeldaLio.Host
             }
         }
 
-        static string Field(string placeholder, string text) => string.IsNullOrEmpty(text) ? $"<{placeholder}>" : $"<{placeholder}> {text}";
+        static string Field(string placeholder, string text) =>
+            string.IsNullOrEmpty(placeholder) ? (string.IsNullOrEmpty(text) ? "<>" : text) : string.IsNullOrEmpty(text) ? $"<{placeholder}>" : $"<{placeholder}> {text}";
 
         static string Display(Picker picker, object item)
         {
@@ -442,6 +478,9 @@ namespace WeldaLio.Host
         {
             if (parts.Length < 2 || !int.TryParse(parts[1], out var n) || n < 1 || n > _targets.Count)
                 throw new ArgumentException($"no [{(parts.Length > 1 ? parts[1] : "")}] on the screen");
+            // An open dialog covers the page: only its own buttons take touches.
+            if (WaitsForUser && _targets[n - 1].Sheet == null)
+                throw new ArgumentException("a dialog is open: ok or cancel");
             return _targets[n - 1];
         }
 

@@ -7,6 +7,7 @@ using MvvmCross.Platform;
 using WeldaLio.Core;
 using WeldaLio.Core.Interfaces;
 using WeldaLio.Core.WebApi;
+using WeldaLio.Core.XamarinExtension;
 
 namespace WeldaLio.Host
 {
@@ -27,7 +28,15 @@ namespace WeldaLio.Host
 
         protected override MvxApplication CreateApp() => new App();
 
-        protected override MvxFormsApplication CreateFormsApplication() => new FormsApp();
+        /// <summary>
+        /// A phone creates FormsApp once per process; the tests create one per test, so the special
+        /// parameter the previous FormsApp added is taken out first.
+        /// </summary>
+        protected override MvxFormsApplication CreateFormsApplication()
+        {
+            EventToCommandBehavior.SpecialParameters.Remove("$selecteditem");
+            return new FormsApp();
+        }
 
         /// <summary>
         /// InitAppType reads the local settings kept in Application.Properties, so it runs here, once the

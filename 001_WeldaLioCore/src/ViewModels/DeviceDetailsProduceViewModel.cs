@@ -274,8 +274,8 @@ namespace WeldaLio.Core.ViewModels
                 avgVal = total / this.ProduceChartData.PointsExt.Count;
             }
 
-            // The format arguments are not used; values above 10000 show in units of 10000 with
-            // two decimals, e.g. 25000 becomes "2.50 万", 900 becomes "900".
+            // Values above 10000 show in units of 10000 with two decimals, e.g. 25000 becomes "2.50 万";
+            // smaller ones in the second format, e.g. 900 becomes "900".
             this.ValueTotal = FormatNumber("{0:f2} 万", "{0:f0}", total);
             this.ValueTotalBar = FormatNumber("{0:f2} 万", "{0:f0}", barVal);
             this.ValueTotalAvg = FormatNumber("{0:f2} 万", "{0:f2}", avgVal);
@@ -288,11 +288,11 @@ namespace WeldaLio.Core.ViewModels
         {
             if (val > 10000)
             {
-                return $"{val / 10000:f2} 万";
+                return string.Format(f1, val / 10000);
             }
             else
             {
-                return $"{val:f0}";
+                return string.Format(f2, val);
             }
         }
 

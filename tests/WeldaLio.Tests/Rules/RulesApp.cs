@@ -20,21 +20,25 @@ namespace WeldaLio.Tests.Rules
     /// </summary>
     sealed class RulesApp : IDisposable
     {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "weldalio-rules-" + Guid.NewGuid().ToString("N"));
+
         public ServerHost Server { get; }
 
         public StandInUserDialogs Dialogs => (StandInUserDialogs)Mvx.Resolve<IUserDialogs>();
 
-        public RulesApp(string dataFile = null)
+        public RulesApp()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "weldalio-rules-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             var url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
 
-            Server = ServerHost.Start(url, dataFile);
+            Server = ServerHost.Start(url);
             PhonePlatform.Init(Path.Combine(dir, "properties.xml"));
+            // FormsApp's constructor Adds this key to a static dictionary: a second app in one process needs it gone.
+            WeldaLio.Core.XamarinExtension.EventToCommandBehavior.SpecialParameters.Remove("$selecteditem");
+            UserDialogs.Instance = new StandInUserDialogs();
             new Setup(AppType.YunYaZhu, new Uri(url), dir).Initialize();
             Mvx.Resolve<ILocalSettingService>().Token = Run(ApiClient.Default.LoginAsync("13800000001", "admin123")).ToString();
         }
@@ -71,6 +75,11 @@ namespace WeldaLio.Tests.Rules
             return cond();
         }
 
-        public void Dispose() => Server.Dispose();
+        /// <summary>Off the main thread: the server's awaits must not wait for the main-thread queue.</summary>
+        public void Dispose()
+        {
+            Task.Run(() => Server.DisposeAsync().AsTask()).GetAwaiter().GetResult();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
     }
 }
