@@ -2,6 +2,7 @@
 // the screen with waits, for Program's loop and for the tests.
 using System;
 using System.IO;
+using Acr.UserDialogs;
 using MvvmCross.Platform;
 using WeldaLio.Core;
 using WeldaLio.Core.Interfaces;
@@ -25,8 +26,12 @@ namespace WeldaLio.Host
         {
             dataDir = Path.GetFullPath(dataDir ?? Path.Combine(Path.GetTempPath(), "weldalio-phone"));
             Directory.CreateDirectory(dataDir);
+            // The app's documents folder (MyDocuments: the downloaded SplashScreen.png) is the phone's data folder.
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataDir);
             PhonePlatform.Init(Path.Combine(dataDir, "properties.xml"));
             PhonePlatform.WaitsForUser = () => Screen.WaitsForUser;
+            // A new start has no dialogs open (tests start several phones in one process).
+            UserDialogs.Instance = new StandInUserDialogs();
 
             var phone = new Phone { Setup = new Setup(variant, new Uri(serverUrl), dataDir) };
             phone.Setup.Initialize();

@@ -1,6 +1,6 @@
 // Stand-in for the phone's renderer and touch screen: prints the current page as text (title, visible
 // texts in tree order, what can be acted on numbered, open dialogs) and runs the user's commands on it:
-// tap N, type N TEXT, swipe N left|right|down, scan TEXT, back, ok, cancel.
+// tap N, type N TEXT, swipe N left|right|down|up (up on a list row scrolls that list), scan TEXT, back, ok, cancel.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,6 +47,8 @@ namespace WeldaLio.Host
         readonly List<Target> _targets = new List<Target>();
         readonly List<Line> _lines = new List<Line>();
         readonly HashSet<Cell> _appeared = new HashSet<Cell>();
+        // The first row shown of each list the user has scrolled.
+        readonly Dictionary<ListView, int> _firstRow = new Dictionary<ListView, int>();
         ZXingScannerView _scanner;
 
         /// <summary>The page on top: the top modal page, else MainPage's current page.</summary>
@@ -258,6 +260,9 @@ namespace WeldaLio.Host
                 Add(indent, list.Header.ToString());
 
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            _firstRow.TryGetValue(list, out var first);
+            if (first > 0)
+                Add(indent, $"({first} rows above)");
             var shown = 0;
             var total = 0;
             if (list.IsGroupingEnabled)
@@ -268,7 +273,7 @@ namespace WeldaLio.Host
                     if (group.HeaderContent != null)
                         Add(indent, string.Join(" | ", CellTexts(group.HeaderContent)));
                     for (var i = 0; i < group.Count; i++, total++)
-                        if (shown < VisibleRows)
+                        if (total >= first && shown < VisibleRows)
                         {
                             WalkRow(list, group[i], g, i, indent);
                             shown++;
@@ -278,14 +283,14 @@ namespace WeldaLio.Host
             else
             {
                 for (var i = 0; i < templated.Count; i++, total++)
-                    if (shown < VisibleRows)
+                    if (total >= first && shown < VisibleRows)
                     {
                         WalkRow(list, templated[i], 0, i, indent);
                         shown++;
                     }
             }
-            if (total > shown)
-                Add(indent, $"({total - shown} more rows below)");
+            if (total > first + shown)
+                Add(indent, $"({total - first - shown} more rows below)");
 
             if (list.Footer is Element footer)
                 Walk(footer, indent, null);
@@ -331,7 +336,7 @@ namespace WeldaLio.Host
         {
             switch (cell)
             {
-                case SwitchCell s: return new[] { s.Text, s.On ? "(on)" : "(off)" };
+                case SwitchCell s: return new[] { s.Text, (s.On ? "(on)" : "(off)") + (s.IsEnabled ? "" : " (disabled)") };
                 case EntryCell en: return new[] { en.Label, en.Text };
                 case TextCell t: return new[] { t.Text, t.Detail };
                 default: return OwnTextsOfCustom(cell);
@@ -455,6 +460,7 @@ namespace WeldaLio.Host
                 {
                     case "tap": return Tap(TargetAt(parts));
                     case "type": return Type(TargetAt(parts), parts.Length > 2 ? parts[2] : "");
+                    case "swipe" when parts.Length > 2 && parts[2] == "up": return Scroll(TargetAt(parts));
                     case "swipe": return Swipe(TargetAt(parts), parts.Length > 2 ? parts[2] : "");
                     case "scan":
                         var text = command.Trim().Substring(4).Trim();
@@ -465,7 +471,7 @@ namespace WeldaLio.Host
                     case "quit":
                         PhonePlatform.QuitRequested = true;
                         return null;
-                    default: return "commands: tap N, type N TEXT, swipe N left|right|down, scan TEXT, back, ok, cancel, quit";
+                    default: return "commands: tap N, type N TEXT, swipe N left|right|down|up, scan TEXT, back, ok, cancel, quit";
                 }
             }
             catch (ArgumentException ex)
@@ -493,6 +499,14 @@ namespace WeldaLio.Host
             }
             if (t.List != null)
             {
+                // A switch row's touch lands on its switch.
+                if (t.Cell is SwitchCell toggle)
+                {
+                    if (!toggle.IsEnabled)
+                        return "it is disabled";
+                    toggle.On = !toggle.On;
+                    return null;
+                }
                 t.List.NotifyRowTapped(t.Group, t.Index, t.Cell);
                 return null;
             }
@@ -543,6 +557,8 @@ namespace WeldaLio.Host
 
         static string Type(Target t, string text)
         {
+            if (t.Element is VisualElement visual && !visual.IsEnabled)
+                return "it is disabled";
             switch (t.Element)
             {
                 case Entry entry:
@@ -602,6 +618,21 @@ namespace WeldaLio.Host
                 return "nothing swipes there";
             foreach (var swipe in swipes)
                 swipe.SendSwiped(view, dir.Value);
+            return null;
+        }
+
+        /// <summary>Scrolls the list of a row a screen further down, at most until its last row is at the bottom.</summary>
+        string Scroll(Target t)
+        {
+            var list = t.List;
+            for (var e = t.Element; list == null && e != null; e = e.Parent)
+                list = e as ListView;
+            if (list == null)
+                return "swipe up scrolls a list: give one of its rows";
+            var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var count = list.IsGroupingEnabled ? Enumerable.Range(0, templated.Count).Sum(g => templated.GetGroup(g).Count) : templated.Count;
+            _firstRow.TryGetValue(list, out var first);
+            _firstRow[list] = Math.Max(0, Math.Min(first + VisibleRows, count - VisibleRows));
             return null;
         }
 

@@ -110,7 +110,13 @@ namespace WeldaLio.FormsPlatform
         {
             var app = Application.Current;
             if (app == s_app)
+            {
+                // Application raises no DescendantAdded for a new MainPage: it is marked when first pumped.
+                if (app?.MainPage != null && !app.MainPage.IsPlatformEnabled)
+                    foreach (var element in app.Descendants())
+                        Enable(element);
                 return;
+            }
             if (s_app != null)
                 s_app.DescendantAdded -= OnDescendantAdded;
             s_app = app;

@@ -242,7 +242,7 @@ namespace WeldaLio.Server
             h.Api("POST", "KanbanDevice/UpdateKanbanDeviceInfo", c =>
             {
                 var type = c.Read<DeviceUpdateReqModel>().KanBanType;
-                Need(type != null && c.Store.KanBanTypes.ContainsKey(type), "看板类型不正确");
+                Need(type != null && c.Store.KanBanTypes.ContainsValue(type), "看板类型不正确");
                 var k = Board(c, true);
                 Need(k.CompanyId == null || k.CompanyId == c.User.CompanyId, "该看板已被其他企业使用");
                 k.CompanyId = c.User.CompanyId; k.KanBanType = type;

@@ -223,7 +223,9 @@ namespace WeldaLio.Server
                     HasRight = CanSee(c.User, RoleEnum.ManufacturerAppTabShowDevice), ShowWarn = co.Settings.ShowDeviceWarn,
                     ListWorkShop = List(all.Select(d => d.WorkShop).Where(w => !string.IsNullOrEmpty(w)).Distinct()),
                     ListDevices = List(all.Where(d => string.IsNullOrEmpty(q.Workshop) || d.WorkShop == q.Workshop)
-                        .Where(d => string.IsNullOrEmpty(q.SearchText) || (d.EquipmentName ?? "").IndexOf(q.SearchText, StringComparison.OrdinalIgnoreCase) >= 0)
+                        // The search page offers device name, workshop, manufacturer and model.
+                        .Where(d => string.IsNullOrEmpty(q.SearchText) || new[] { d.EquipmentName, d.WorkShop, d.Manufacturer, d.ModelNum }
+                            .Any(s => (s ?? "").IndexOf(q.SearchText, StringComparison.OrdinalIgnoreCase) >= 0))
                         .Select(d =>
                         {
                             var r = Measure(co, new[] { d }, yesterday, DateTime.Today);

@@ -245,6 +245,8 @@ namespace WeldaLio.Core.ViewModels
                     SelectedItemIndex = i,
                     YLabelValueToString = this.FormatYLabelNumber
                 };
+                // Raised here too: on the statistics tab this refresh runs under the parent's SafeRun.
+                this.RaisePropertyChanged(() => this.ProduceChart);
             }
         }
 

@@ -47,6 +47,8 @@ namespace WeldaLio.Core.ViewModels
             if (result.ListDevices.Count > 0)
             {
                 SelectedDevice = result.ListDevices.First();
+                // Shown before the list arrives, so the picker keeps it when the list is bound.
+                RaisePropertyChanged(() => SelectedDevice);
             }
 
             CurDieNo = string.Empty;

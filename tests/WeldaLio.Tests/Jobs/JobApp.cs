@@ -1,11 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using MvvmCross.Platform;
 using WeldaLio.Core;
+using WeldaLio.Core.Interfaces;
+using WeldaLio.Core.WebApi;
 using WeldaLio.Host;
 using WeldaLio.Server;
+using Xamarin.Forms;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
@@ -76,6 +81,52 @@ namespace WeldaLio.Tests.Jobs
         public string Type(string text, string value) => Do($"type {N(text)} {value}");
 
         public string Swipe(string text, string direction) => Do($"swipe {N(text)} {direction}");
+
+        /// <summary>
+        /// Runs calls of the platform's admin (superadmin/super123, e.g. SuperAdministrators_PutShippedAsync or
+        /// _GetRechargeCardAsync) through the app's ApiClient, off the main thread; the phone's own token is kept.
+        /// </summary>
+        public void AsAdmin(Func<ApiClient, Task> call)
+        {
+            var settings = Mvx.Resolve<ILocalSettingService>();
+            var own = settings.Token;
+            try
+            {
+                Task.Run(async () =>
+                {
+                    settings.Token = (await ApiClient.Default.LoginAsync("superadmin", "super123")).ToString();
+                    await call(ApiClient.Default);
+                }).GetAwaiter().GetResult();
+            }
+            finally
+            {
+                settings.Token = own;
+            }
+        }
+
+        /// <summary>The texts of the current page shown in red (a warning mark), list rows included.</summary>
+        public List<string> RedTexts()
+        {
+            Phone.Render();
+            var red = new List<string>();
+            var seen = new HashSet<Element>();
+            void Walk(Element e)
+            {
+                if (e == null || !seen.Add(e))
+                    return;
+                if (e is Label label && label.IsVisible && label.TextColor == Color.Red)
+                    red.Add(label.Text);
+                if (e is ListView list)
+                    foreach (var cell in ((ITemplatedItemsView<Cell>)list).TemplatedItems)
+                        Walk(cell);
+                if (e is ViewCell viewCell)
+                    Walk(viewCell.View);
+                foreach (var child in ((IElementController)e).LogicalChildren)
+                    Walk(child);
+            }
+            Walk(Phone.Screen.CurrentPage);
+            return red;
+        }
 
         /// <summary>Off the main thread: the server's awaits must not wait for the phone's main-thread queue.</summary>
         public void Dispose()
