@@ -59,12 +59,12 @@ namespace WeldaLio.Core.ViewModels
                 {
                     if (this.SelectedDevice.ExpireDate != null)
                     {
-                        // A past expiry gives a negative or zero day count, e.g. -2.4 is rounded
-                        // up to -2.
+                        // Days over are rounded up as on the info page, e.g. -2.4 days left shows
+                        // 3 days over.
                         var remainingDays = this.SelectedDevice.ExpireDate.Value.Subtract(DateTime.Now).TotalDays;
                         if (remainingDays <= 0)
                         {
-                            expireInfo = $"充值已经过期{(int)Math.Ceiling(remainingDays)}天";
+                            expireInfo = $"充值已经过期{(int)Math.Ceiling(-remainingDays)}天";
                         }
                         else
                         {

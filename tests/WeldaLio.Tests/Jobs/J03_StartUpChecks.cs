@@ -28,8 +28,8 @@ namespace WeldaLio.Tests.Jobs
             company.AppType = CustomAppType.SELTAVEX;
             company.WelcomeMessage = "欢迎使用云压铸";
             app.Start();
-            var s0 = app.Screen; Assert.True(!s0.Contains("!! 提示: 发现新版本，是否进行升级?"), s0);
-            var s1 = app.Do("ok"); Assert.True(s1.Contains("!! 提示: 欢迎使用云压铸"), string.Join("\n", PhonePlatform.Errors) + string.Join(",", PhonePlatform.OpenedUris) + s1.Substring(0, 60) + app.Server.Store.Companies[0].WelcomeMessage + string.Join("|", app.Server.Store.Log));
+            Assert.Contains("!! 提示: 发现新版本，是否进行升级?", app.Screen);
+            Assert.Contains("!! 提示: 欢迎使用云压铸", app.Do("ok"));
             Assert.EndsWith("/Files/Download/app.apk", PhonePlatform.OpenedUris.Last().ToString());
             app.Do("ok");
             Assert.Equal(CustomAppType.SELTAVEX, settings.AppType);

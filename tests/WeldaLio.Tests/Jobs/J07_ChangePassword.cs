@@ -11,7 +11,7 @@ namespace WeldaLio.Tests.Jobs
             using var app = new JobApp();
             app.Tap("(tab) 我的");
             Assert.Contains("13800000001", app.Tap("修改密码"));
-            app.Type("旧密码", "admin123");   // the entries follow their labels: [1] old, [2] new, [3] confirm
+            app.Do("type 1 admin123");   // the entries under 旧密码, 新密码, 确认新密码
             app.Do("type 2 newpass1");
             app.Do("type 3 newpass2");
             Assert.Contains("!! 错误: 新密码与确认密码不一致", app.Tap("确认修改"));

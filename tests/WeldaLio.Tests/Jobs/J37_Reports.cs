@@ -23,8 +23,9 @@ namespace WeldaLio.Tests.Jobs
 
             app.Do("back");
             screen = app.Tap("存在0台未达标设备");
-            Assert.Contains("不达标设备:\n综合:\n0 台\n时间:\n0 台", screen);
-            Assert.DoesNotContain("压铸机", screen);
+            Assert.Contains("不达标设备:\n综合:\n0 台\n时间:\n0 台\n性能:\n3 台", screen);
+            Assert.DoesNotContain("不达标设备(综合)", screen);
+            Assert.Contains("不达标设备(性能):\n压铸机2号\n压铸机3号\n压铸机4号", screen);
         }
     }
 }
