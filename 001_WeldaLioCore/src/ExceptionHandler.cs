@@ -38,7 +38,8 @@ namespace WeldaLio.Core
                     hex.ShowErrMsg();
                 }
             }
-            else if (ex is TaskCanceledException || ex is System.Net.Sockets.SocketException)
+            // A refused connection is no timeout: it falls through to the "Connection refused" branch below.
+            else if (ex is TaskCanceledException || (ex is SocketException se && se.SocketErrorCode != SocketError.ConnectionRefused))
             {
                 _dialogService.Alert("连接服务器超时...", "错误", "确定");
             }

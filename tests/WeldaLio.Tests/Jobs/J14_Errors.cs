@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
@@ -23,14 +24,11 @@ namespace WeldaLio.Tests.Jobs
             lock (app.Server.Store)
                 app.Server.Store.Tokens.Clear();
             Assert.Contains("!! 错误: 用户认证失败，请重新登录", app.Tap("用户管理"));
-            var screen = app.Do("ok");
-            System.Console.WriteLine(screen);
-            Assert.Contains("== 登录", screen);
+            Assert.Contains("== 登录", app.Do("ok"));
 
-            // no connection
-            app.Server.Dispose();
-            screen = app.LogIn("13800000001", "admin123");
-            System.Console.WriteLine(screen);
+            // no connection (stopped off the main thread, as JobApp does)
+            Task.Run(() => app.Server.DisposeAsync().AsTask()).Wait();
+            Assert.Contains("!! 错误: 无法连接服务器...", app.LogIn("13800000001", "admin123"));
         }
     }
 }

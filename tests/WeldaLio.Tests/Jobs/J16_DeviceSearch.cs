@@ -1,14 +1,23 @@
+using System;
+using System.Threading;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
 {
     public class J16_DeviceSearch
     {
-        string Search(JobApp app, string text)
+        static string Search(JobApp app, string text)
         {
+            var list = app.Screen;
             app.Tap("搜索");
             app.Type("输入搜索的关键字", text);
-            return app.Do("tap " + (app.N("输入搜索的关键字") + 1)); // the 搜索 button beside the entry
+            app.Do("tap " + (app.N("输入搜索的关键字") + 1)); // the 搜索 button beside the entry
+            // The list reloads in a continuation on the thread pool, which the phone's idle wait does not see.
+            var end = DateTime.UtcNow.AddSeconds(10);
+            string screen;
+            while ((screen = app.Screen) == list && DateTime.UtcNow < end)
+                Thread.Sleep(20);
+            return screen;
         }
 
         [Fact]
