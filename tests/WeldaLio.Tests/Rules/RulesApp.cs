@@ -36,8 +36,6 @@ namespace WeldaLio.Tests.Rules
 
             Server = ServerHost.Start(url);
             PhonePlatform.Init(Path.Combine(dir, "properties.xml"));
-            // FormsApp's constructor Adds this key to a static dictionary: a second app in one process needs it gone.
-            WeldaLio.Core.XamarinExtension.EventToCommandBehavior.SpecialParameters.Remove("$selecteditem");
             UserDialogs.Instance = new StandInUserDialogs();
             new Setup(AppType.YunYaZhu, new Uri(url), dir).Initialize();
             Mvx.Resolve<ILocalSettingService>().Token = Run(ApiClient.Default.LoginAsync("13800000001", "admin123")).ToString();
