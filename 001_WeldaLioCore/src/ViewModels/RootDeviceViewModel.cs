@@ -41,14 +41,14 @@ namespace WeldaLio.Core.ViewModels
         public ICommand RefreshViewCommand => NewSafeCommand(OnRefreshScrollViewAsync);
         public ICommand TappedSearchCommand => new MvxCommand(() =>
         {
-            // Runs after the search dialog closes; Result throws if the dialog was cancelled. The
-            // empty workshop means all workshops.
+            // Runs after the search dialog closes, on the UI thread like the list's other reloads;
+            // Result throws if the dialog was cancelled. The empty workshop means all workshops.
             NavigationService.Navigate<RootDeviceSearchViewModel, string>().ContinueWith(o =>
             {
                 this.SearchText = o.Result;
                 this.SelectedWorkShop = string.Empty;
                 this.ForceRefreshView();
-            });
+            }, TaskScheduler.FromCurrentSynchronizationContext());
         });
 
         public ICommand TappedDeviceItemCommand =>

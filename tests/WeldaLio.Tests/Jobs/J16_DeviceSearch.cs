@@ -1,5 +1,3 @@
-using System;
-using System.Threading;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
@@ -8,16 +6,9 @@ namespace WeldaLio.Tests.Jobs
     {
         static string Search(JobApp app, string text)
         {
-            var list = app.Screen;
             app.Tap("搜索");
             app.Type("输入搜索的关键字", text);
-            app.Do("tap " + (app.N("输入搜索的关键字") + 1)); // the 搜索 button beside the entry
-            // The list reloads in a continuation on the thread pool, which the phone's idle wait does not see.
-            var end = DateTime.UtcNow.AddSeconds(10);
-            string screen;
-            while ((screen = app.Screen) == list && DateTime.UtcNow < end)
-                Thread.Sleep(20);
-            return screen;
+            return app.Do("tap " + (app.N("输入搜索的关键字") + 1)); // the 搜索 button beside the entry
         }
 
         [Fact]
