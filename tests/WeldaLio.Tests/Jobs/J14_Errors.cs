@@ -27,7 +27,7 @@ namespace WeldaLio.Tests.Jobs
             Assert.Contains("== 登录", app.Do("ok"));
 
             // no connection (stopped off the main thread, as JobApp does)
-            Task.Run(() => app.Server.DisposeAsync().AsTask()).Wait();
+            JobApp.StopServer(app.Server);
             Assert.Contains("!! 错误: 无法连接服务器...", app.LogIn("13800000001", "admin123"));
         }
     }

@@ -30,15 +30,24 @@ namespace WeldaLio.Tests.Jobs
         public JobApp(AppType variant = AppType.YunYaZhu, bool logIn = true)
         {
             Directory.CreateDirectory(Dir);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Server = ServerHost.Start(url);
+            Server = StartServer();
             Start(variant);
             if (logIn)
                 LogIn("13800000001", "admin123");
         }
+
+        /// <summary>The server stand-in with its shipped data on a free loopback port.</summary>
+        public static ServerHost StartServer()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return ServerHost.Start(url);
+        }
+
+        /// <summary>Off the main thread: the server's awaits must not wait for the phone's main-thread queue.</summary>
+        public static void StopServer(ServerHost server) => Task.Run(() => server.DisposeAsync().AsTask()).GetAwaiter().GetResult();
 
         /// <summary>Starts the phone (again) on the same storage, as a user reopening the app.</summary>
         public void Start(AppType variant = AppType.YunYaZhu)
@@ -128,10 +137,9 @@ namespace WeldaLio.Tests.Jobs
             return red;
         }
 
-        /// <summary>Off the main thread: the server's awaits must not wait for the phone's main-thread queue.</summary>
         public void Dispose()
         {
-            Task.Run(() => Server.DisposeAsync().AsTask()).GetAwaiter().GetResult();
+            StopServer(Server);
             try { Directory.Delete(Dir, true); } catch (IOException) { }
         }
     }

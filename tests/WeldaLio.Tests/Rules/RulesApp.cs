@@ -29,15 +29,10 @@ namespace WeldaLio.Tests.Rules
         public RulesApp()
         {
             Directory.CreateDirectory(dir);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            Server = ServerHost.Start(url);
+            Server = Jobs.JobApp.StartServer();
             PhonePlatform.Init(Path.Combine(dir, "properties.xml"));
             UserDialogs.Instance = new StandInUserDialogs();
-            new Setup(AppType.YunYaZhu, new Uri(url), dir).Initialize();
+            new Setup(AppType.YunYaZhu, new Uri(Server.Url), dir).Initialize();
             Mvx.Resolve<ILocalSettingService>().Token = Run(ApiClient.Default.LoginAsync("13800000001", "admin123")).ToString();
         }
 
@@ -73,10 +68,9 @@ namespace WeldaLio.Tests.Rules
             return cond();
         }
 
-        /// <summary>Off the main thread: the server's awaits must not wait for the main-thread queue.</summary>
         public void Dispose()
         {
-            Task.Run(() => Server.DisposeAsync().AsTask()).GetAwaiter().GetResult();
+            Jobs.JobApp.StopServer(Server);
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
     }
