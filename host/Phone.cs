@@ -20,9 +20,10 @@ namespace WeldaLio.Host
 
         /// <summary>
         /// Starts the app on the calling thread (its main thread). dataDir keeps the app's storage
-        /// (Application.Properties, SD card), so a second start with the same folder resumes.
+        /// (Application.Properties, SD card), so a second start with the same folder resumes;
+        /// selectServerFirst shows the server choice first.
         /// </summary>
-        public static Phone Start(string serverUrl, AppType variant = AppType.YunYaZhu, string dataDir = null)
+        public static Phone Start(string serverUrl, AppType variant = AppType.YunYaZhu, string dataDir = null, bool selectServerFirst = false)
         {
             dataDir = Path.GetFullPath(dataDir ?? Path.Combine(Path.GetTempPath(), "weldalio-phone"));
             Directory.CreateDirectory(dataDir);
@@ -33,20 +34,20 @@ namespace WeldaLio.Host
             // A new start has no dialogs open (tests start several phones in one process).
             UserDialogs.Instance = new StandInUserDialogs();
 
-            var phone = new Phone { Setup = new Setup(variant, new Uri(serverUrl), dataDir) };
+            var phone = new Phone { Setup = new Setup(variant, new Uri(serverUrl), dataDir, selectServerFirst) };
             phone.Setup.Initialize();
             Mvx.Resolve<IAppSplashStart>().Start();
             return phone;
         }
 
-        /// <summary>Runs the app until it is idle and no loading dialog shows (at most max).</summary>
+        /// <summary>Runs the app until it is idle and no loading dialog shows, or a dialog waits for the user (at most max).</summary>
         public void WaitIdle(TimeSpan? max = null)
         {
             var end = DateTime.UtcNow + (max ?? MaxWait);
             do
             {
                 PhonePlatform.RunUntilIdle(end - DateTime.UtcNow);
-                if (!Screen.IsLoading)
+                if (!Screen.IsLoading || Screen.WaitsForUser)
                     return;
                 PhonePlatform.WaitForWork(TimeSpan.FromMilliseconds(50));
             } while (DateTime.UtcNow < end);

@@ -1,6 +1,6 @@
 // The console phone's entry: dotnet run --project host -- --server http://127.0.0.1:5080
-//   [--variant YunYaZhu|YunShuKong] [--data-dir DIR]
-// Prints the screen whenever the app is idle and it changed; reads commands from stdin until quit or
+//   [--variant YunYaZhu|YunShuKong] [--data-dir DIR] [--select-server]
+// Prints the screen whenever the app is idle (or a dialog waits for the user) and it changed; reads commands from stdin until quit or
 // the end of input.
 using System;
 using System.Collections.Concurrent;
@@ -16,25 +16,27 @@ namespace WeldaLio.Host
         {
             string server = null, dataDir = null;
             var variant = AppType.YunYaZhu;
-            for (var i = 0; i + 1 < args.Length; i += 2)
+            var selectServer = false;
+            for (var i = 0; i < args.Length; i++)
             {
                 switch (args[i])
                 {
-                    case "--server": server = args[i + 1]; break;
-                    case "--variant": variant = (AppType)Enum.Parse(typeof(AppType), args[i + 1], true); break;
-                    case "--data-dir": dataDir = args[i + 1]; break;
+                    case "--server" when i + 1 < args.Length: server = args[++i]; break;
+                    case "--variant" when i + 1 < args.Length: variant = (AppType)Enum.Parse(typeof(AppType), args[++i], true); break;
+                    case "--data-dir" when i + 1 < args.Length: dataDir = args[++i]; break;
+                    case "--select-server": selectServer = true; break;
                 }
             }
             if (server == null)
             {
-                Console.Error.WriteLine("usage: WeldaLio.Host --server http://127.0.0.1:5080 [--variant YunYaZhu|YunShuKong] [--data-dir DIR]");
+                Console.Error.WriteLine("usage: WeldaLio.Host --server http://127.0.0.1:5080 [--variant YunYaZhu|YunShuKong] [--data-dir DIR] [--select-server]");
                 return 2;
             }
             Console.OutputEncoding = System.Text.Encoding.UTF8;
 
-            var phone = Phone.Start(server, variant, dataDir);
+            var phone = Phone.Start(server, variant, dataDir, selectServer);
 
-            // stdin is read on its own thread; a command is taken only when the app is idle.
+            // stdin is read on its own thread; a command is taken only when the app is idle or a dialog waits.
             var input = new BlockingCollection<string>();
             new Thread(() =>
             {
@@ -48,7 +50,8 @@ namespace WeldaLio.Host
             while (!PhonePlatform.QuitRequested)
             {
                 PhonePlatform.RunPending();
-                if (!PhonePlatform.IsIdle || Screen.IsLoading)
+                // A dialog waiting for the user shows above the loading indicator and takes the answer.
+                if (!PhonePlatform.IsIdle || Screen.IsLoading && !Screen.WaitsForUser)
                 {
                     PhonePlatform.WaitForWork(TimeSpan.FromMilliseconds(50));
                     continue;

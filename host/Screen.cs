@@ -1,6 +1,7 @@
 // Stand-in for the phone's renderer and touch screen: prints the current page as text (title, visible
 // texts in tree order, what can be acted on numbered, open dialogs) and runs the user's commands on it:
-// tap N, type N TEXT, swipe N left|right|down|up (up on a list row scrolls that list), scan TEXT, back, ok, cancel.
+// tap N, type N TEXT, swipe N left|right|down|up (up on a list row scrolls that list), scan TEXT, back, ok, cancel,
+// and push TEXT, an arriving push message.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,9 +12,12 @@ using System.Text;
 using System.Windows.Input;
 using Acr.UserDialogs;
 using Microcharts.Forms;
+using MvvmCross.Platform;
+using MvvmCross.Plugins.Messenger;
 using Refractored.XamForms.PullToRefresh;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
+using WeldaLio.Core.Messages;
 using WeldaLio.FormsPlatform;
 using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;
@@ -31,7 +35,6 @@ namespace WeldaLio.Host
             public Element Element;
             public ListView List;
             public Cell Cell;
-            public int Group;
             public int Index;
             public PageDialog Sheet;
             public string SheetButton;
@@ -70,8 +73,6 @@ namespace WeldaLio.Host
             {
                 if (page is NavigationPage nav && nav.CurrentPage != null)
                     page = nav.CurrentPage;
-                else if (page is MasterDetailPage md && md.Detail != null)
-                    page = md.Detail;
                 else
                     return page;
             }
@@ -220,7 +221,7 @@ namespace WeldaLio.Host
 
         void WalkChildren(Element e, int indent, Line into)
         {
-            if (e is SKCanvasView || e is Entry || e is Editor || e is SearchBar || e is Picker || e is Button)
+            if (e is SKCanvasView || e is Entry || e is Editor || e is Picker || e is Button)
                 return;
             foreach (var child in ((IElementController)e).LogicalChildren.ToList())
                 Walk(child, indent, into);
@@ -265,30 +266,12 @@ namespace WeldaLio.Host
                 Add(indent, $"({first} rows above)");
             var shown = 0;
             var total = 0;
-            if (list.IsGroupingEnabled)
-            {
-                for (var g = 0; g < templated.Count; g++)
+            for (var i = 0; i < templated.Count; i++, total++)
+                if (total >= first && shown < VisibleRows)
                 {
-                    var group = templated.GetGroup(g);
-                    if (group.HeaderContent != null)
-                        Add(indent, string.Join(" | ", CellTexts(group.HeaderContent)));
-                    for (var i = 0; i < group.Count; i++, total++)
-                        if (total >= first && shown < VisibleRows)
-                        {
-                            WalkRow(list, group[i], g, i, indent);
-                            shown++;
-                        }
+                    WalkRow(list, templated[i], i, indent);
+                    shown++;
                 }
-            }
-            else
-            {
-                for (var i = 0; i < templated.Count; i++, total++)
-                    if (total >= first && shown < VisibleRows)
-                    {
-                        WalkRow(list, templated[i], 0, i, indent);
-                        shown++;
-                    }
-            }
             if (total > first + shown)
                 Add(indent, $"({total - first - shown} more rows below)");
 
@@ -298,7 +281,7 @@ namespace WeldaLio.Host
                 Add(indent, list.Footer.ToString());
         }
 
-        void WalkRow(ListView list, Cell cell, int group, int index, int indent)
+        void WalkRow(ListView list, Cell cell, int index, int indent)
         {
             if (_appeared.Add(cell))
                 list.SendCellAppearing(cell);
@@ -307,7 +290,7 @@ namespace WeldaLio.Host
                 Walk(covering, indent, null);
             else
             {
-                var line = AddTarget(indent, new Target { List = list, Cell = cell, Group = group, Index = index }, null);
+                var line = AddTarget(indent, new Target { List = list, Cell = cell, Index = index }, null);
                 if (cell is ViewCell holder)
                     Walk(holder.View, indent + 1, line);
                 else
@@ -351,12 +334,10 @@ namespace WeldaLio.Host
                 case Button _:
                 case Entry _:
                 case Editor _:
-                case SearchBar _:
                 case Picker _:
                 case DatePicker _:
                 case TimePicker _:
                 case Switch _:
-                case CheckBox _:
                     return true;
                 case PullToRefreshLayout pull:
                     return pull.IsPullToRefreshEnabled && pull.RefreshCommand != null;
@@ -388,8 +369,6 @@ namespace WeldaLio.Host
                     return Field(entry.Placeholder, entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text);
                 case Editor editor:
                     return Field(editor.Placeholder, editor.Text);
-                case SearchBar search:
-                    return Field(search.Placeholder, search.Text);
                 case Picker picker:
                     var items = picker.ItemsSource != null ? picker.ItemsSource.Cast<object>().Select(picker.ItemDisplayBinding == null ? (Func<object, string>)(o => o?.ToString()) : o => Display(picker, o)) : picker.Items;
                     return $"{picker.Title}: {(picker.SelectedIndex >= 0 ? items.ElementAtOrDefault(picker.SelectedIndex) : "")} ({string.Join("/", items)})";
@@ -399,8 +378,6 @@ namespace WeldaLio.Host
                     return "(time) " + time.Time.ToString(@"hh\:mm");
                 case Switch sw:
                     return sw.IsToggled ? "(on)" : "(off)";
-                case CheckBox check:
-                    return check.IsChecked ? "[x]" : "[ ]";
                 case PullToRefreshLayout _:
                     return "(pull to refresh)";
                 case SKCanvasView _ when ChartOf(e) != null:
@@ -465,13 +442,17 @@ namespace WeldaLio.Host
                     case "scan":
                         var text = command.Trim().Substring(4).Trim();
                         return _scanner != null && _scanner.Scan(text) ? null : "nothing scans here";
+                    case "push":
+                        // Stands in for an arriving push message: the head hands its text to the app's messenger.
+                        Mvx.Resolve<IMvxMessenger>().Publish(new NotificationMessage(this, command.Trim().Substring(4).Trim()));
+                        return null;
                     case "back": return Back();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
                     case "quit":
                         PhonePlatform.QuitRequested = true;
                         return null;
-                    default: return "commands: tap N, type N TEXT, swipe N left|right|down|up, scan TEXT, back, ok, cancel, quit";
+                    default: return "commands: tap N, type N TEXT, swipe N left|right|down|up, scan TEXT, push TEXT, back, ok, cancel, quit";
                 }
             }
             catch (ArgumentException ex)
@@ -507,7 +488,7 @@ namespace WeldaLio.Host
                     toggle.On = !toggle.On;
                     return null;
                 }
-                t.List.NotifyRowTapped(t.Group, t.Index, t.Cell);
+                t.List.NotifyRowTapped(t.Index, t.Cell);
                 return null;
             }
             var e = t.Element;
@@ -526,9 +507,6 @@ namespace WeldaLio.Host
                     return null;
                 case Switch sw:
                     sw.IsToggled = !sw.IsToggled;
-                    return null;
-                case CheckBox check:
-                    check.IsChecked = !check.IsChecked;
                     return null;
                 case SKCanvasView canvas when canvas.EnableTouchEvents:
                     var center = new SKPoint((float)(canvas.Width * Device.Info.ScalingFactor / 2), (float)(canvas.Height * Device.Info.ScalingFactor / 2));
@@ -568,10 +546,6 @@ namespace WeldaLio.Host
                 case Editor editor:
                     editor.Text = text;
                     ((IEditorController)editor).SendCompleted();
-                    return null;
-                case SearchBar search:
-                    search.Text = text;
-                    ((ISearchBarController)search).OnSearchButtonPressed();
                     return null;
                 case Picker picker:
                     var items = picker.ItemsSource != null ? picker.ItemsSource.Cast<object>().Select(o => picker.ItemDisplayBinding == null ? o?.ToString() : Display(picker, o)).ToList() : picker.Items.ToList();
@@ -630,7 +604,7 @@ namespace WeldaLio.Host
             if (list == null)
                 return "swipe up scrolls a list: give one of its rows";
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
-            var count = list.IsGroupingEnabled ? Enumerable.Range(0, templated.Count).Sum(g => templated.GetGroup(g).Count) : templated.Count;
+            var count = templated.Count;
             _firstRow.TryGetValue(list, out var first);
             _firstRow[list] = Math.Max(0, Math.Min(first + VisibleRows, count - VisibleRows));
             return null;

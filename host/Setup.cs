@@ -16,12 +16,14 @@ namespace WeldaLio.Host
         readonly AppType _variant;
         readonly Uri _server;
         readonly string _dataDir;
+        readonly bool _selectServerFirst;
 
-        public Setup(AppType variant, Uri server, string dataDir)
+        public Setup(AppType variant, Uri server, string dataDir, bool selectServerFirst = false)
         {
             _variant = variant;
             _server = server;
             _dataDir = dataDir;
+            _selectServerFirst = selectServerFirst;
         }
 
         public OsApiService OsApi { get; private set; }
@@ -49,6 +51,8 @@ namespace WeldaLio.Host
             Mvx.RegisterSingleton<IOsApiService>(OsApi);
             ApiClient.ServerOverride = _server;
             ((App)App).InitAppType(_variant);
+            // --select-server: the head asks for the server choice before the app's first page.
+            Mvx.Resolve<ILoginService>().IsSelectServerFirst = _selectServerFirst;
             base.InitializeLastChance();
         }
     }

@@ -1,5 +1,4 @@
 using System.IO;
-using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using WeldaLio.Core.Interfaces;
 using Xunit;
@@ -20,8 +19,7 @@ namespace WeldaLio.Tests.Jobs
             Assert.Contains("== 云压铸[产能]", app.Screen);
             Assert.Contains("begin SplashScreenViewModel", app.Phone.Setup.OsApi.PageViews);
 
-            Mvx.Resolve<ILoginService>().IsSelectServerFirst = true;
-            Mvx.Resolve<IMvxAppStart>().Start();
+            app.Start(selectServer: true);
             Assert.Contains("== 选择服务器", app.Screen);
             Assert.Contains("== 云压铸[产能]", app.Tap("云压铸"));
 

@@ -1,8 +1,5 @@
 using System;
-using MvvmCross.Platform;
-using MvvmCross.Plugins.Messenger;
 using WeldaLio.Core;
-using WeldaLio.Core.Messages;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
@@ -19,8 +16,7 @@ namespace WeldaLio.Tests.Jobs
             Assert.Contains("== 云压铸[我的]", app.Tap("(tab) 我的"));
 
             var day = DateTime.Today.AddDays(-1);
-            Mvx.Resolve<IMvxMessenger>().Publish(new NotificationMessage(this, "{\"MsgType\":1,\"Id\":" + day.ToString("yyyyMMdd") + "}"));
-            screen = app.Screen;
+            screen = app.Do("push {\"MsgType\":1,\"Id\":" + day.ToString("yyyyMMdd") + "}");
             Assert.Contains("== 统计结果", screen);
             Assert.Contains("统计日期:  " + day.ToString("yyyy-MM-dd"), screen);
 

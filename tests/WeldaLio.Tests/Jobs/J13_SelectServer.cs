@@ -1,16 +1,13 @@
-using MvvmCross.Platform;
-using WeldaLio.Core.Interfaces;
 using Xunit;
 
 namespace WeldaLio.Tests.Jobs
 {
     public class J13_SelectServer
     {
-        /// <summary>The app's start again (the host's last step), with the server chosen first.</summary>
+        /// <summary>The app started again with the host's --select-server.</summary>
         static void StartWithChoice(JobApp app)
         {
-            Mvx.Resolve<ILoginService>().IsSelectServerFirst = true;
-            Mvx.Resolve<IAppSplashStart>().Start();
+            app.Start(selectServer: true);
             Assert.Contains("== 选择服务器", app.Screen);
         }
 

@@ -49,10 +49,10 @@ namespace WeldaLio.Tests.Jobs
         /// <summary>Off the main thread: the server's awaits must not wait for the phone's main-thread queue.</summary>
         public static void StopServer(ServerHost server) => Task.Run(() => server.DisposeAsync().AsTask()).GetAwaiter().GetResult();
 
-        /// <summary>Starts the phone (again) on the same storage, as a user reopening the app.</summary>
-        public void Start(AppType variant = AppType.YunYaZhu)
+        /// <summary>Starts the phone (again) on the same storage, as a user reopening the app (the host's --select-server: selectServer).</summary>
+        public void Start(AppType variant = AppType.YunYaZhu, bool selectServer = false)
         {
-            Phone = Phone.Start(Server.Url, variant, Dir);
+            Phone = Phone.Start(Server.Url, variant, Dir, selectServer);
         }
 
         /// <summary>Fills the login page and taps 登录.</summary>
