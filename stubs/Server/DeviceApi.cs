@@ -250,7 +250,8 @@ namespace WeldaLio.Server
                 return new DeviceWorkingCountViewModel
                 {
                     HasRight = CanSee(c.User, RoleEnum.ManufacturerAppTabShowOEE),
-                    ListDatas = List(shown.Select(st => new DeviceWorkingCountPieItem
+                    // No active device, no rows.
+                    ListDatas = List(shown.Where(st => devs.Count > 0).Select(st => new DeviceWorkingCountPieItem
                     {
                         Status = st, Count = devs.Count(d => (shown.Contains(d.WorkStatus) ? d.WorkStatus : DeviceWorkStatus.Offline) == st)
                     }))
@@ -313,7 +314,8 @@ namespace WeldaLio.Server
                 {
                     NetDeviceId = d.NetDeviceId, EquipmentName = d.EquipmentName, WorkShop = d.WorkShop, Manufacturer = d.Manufacturer,
                     ModelNum = d.ModelNum, InstallationDate = d.InstallationDate, GalbeRiaInstallationDate = d.GalbeRiaInstallationDate,
-                    WorkStatus = d.WorkStatus, AlarmStatus = d.AlarmStatus, ParamListId = d.ParamListId, AlarmListName = d.AlarmListName,
+                    WorkStatus = d.WorkStatus, AlarmStatus = d.AlarmStatus, ParamListId = d.ParamListId,
+                    AlarmListName = d.AlarmListName ?? "",   // no alarm list: the empty name the app's default entry has
                     TotalCount = d.UseRecords.Sum(u => u.Good + u.Bad + u.Try), SortId = d.SortId, ExpireDate = d.ExpireDate,
                     CanEdit = c.User.Has(RoleEnum.ManufacturerCEO, RoleEnum.ManufacturerAdmin, RoleEnum.ManufacturerDevAdmin),
                     AllAlarmName = List(c.Store.AlarmSets.Select(a => a.Name)),

@@ -69,7 +69,7 @@ namespace WeldaLio.Core.ViewModels
             }
             else if (query.TryGetValue("CardNo", out var cardNo) && cardNo != string.Empty)
             {
-                // The card password is not used yet and may be missing.
+                // The card password goes with the card number to the recharge page; a missing one is sent empty.
                 ScanCardNo = cardNo;
                 ScanCardNoPassword = query.TryGetValue("Password", out var password) ? password : string.Empty;
                 QRType = ScanQRType.RechargeCardNo;

@@ -46,6 +46,8 @@ namespace WeldaLio.Core.ViewModels
             {
                 this._selectedDevice = value;
 
+                // Shown before the list arrives, so the picker keeps it when the list is bound.
+                this.RaisePropertyChanged(() => this.SelectedDevice);
                 this.RaisePropertyChanged(() => this.ExpireDateInfo);
             }
         }

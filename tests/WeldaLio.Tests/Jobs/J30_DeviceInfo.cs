@@ -20,6 +20,8 @@ namespace WeldaLio.Tests.Jobs
             Assert.Contains("生产厂商 | 力劲", screen);
             Assert.Contains("服务到期 | 2", screen);
             Assert.Contains("设备名称 | 模温机", screen);
+            Assert.Contains("压铸机报警", screen);
+            Assert.Contains("压铸参数", screen);
 
             app.Tap("] 编辑");
             app.Type("压铸机1号", "压铸机2号");
@@ -35,6 +37,7 @@ namespace WeldaLio.Tests.Jobs
             var device = app.Server.Store.Devices.Single(d => d.NetDeviceId == 1001);
             Assert.Equal("压铸机1号A", device.EquipmentName);
             Assert.Equal(new[] { "给汤机", "设备3" }, device.AppendInfo2.Select(a => a.DeviceName));
+            Assert.Equal(("压铸机报警", 1), (device.AlarmListName, device.ParamListId));   // the untouched pickers
         }
     }
 }

@@ -36,6 +36,18 @@ namespace WeldaLio.Tests.Jobs
 
             app.Tap("] 充值");
             Assert.Contains("!! 信息: 充值卡已经被使用，请重新扫描充值卡", app.Do($"scan CardNo={cardNo}&Password={password}"));
+            app.Do("ok");
+
+            // from the record page of a device that is not the list's first, the card goes to that device
+            var devices = app.Server.Store.Devices;
+            var (firstEnd, ownEnd) = (devices[0].ExpireDate, devices.Single(d => d.NetDeviceId == 1004).ExpireDate.Value);
+            app.AsAdmin(async api => cardNo = await api.SuperAdministrators_GetRechargeCardAsync(new RechargeCycleMonth { Cycle = 6 }));
+            password = app.Server.Store.Cards.Single(c => c.CardNo == cardNo).Password;
+            app.Tap("] 充值");
+            Assert.Contains("压铸机4号", app.Do($"scan CardNo={cardNo}&Password={password}"));
+            Assert.Contains("!! 信息: 充值成功", app.Tap("] 充值"));
+            Assert.Equal(ownEnd.AddMonths(6), devices.Single(d => d.NetDeviceId == 1004).ExpireDate);
+            Assert.Equal(firstEnd, devices[0].ExpireDate);
         }
     }
 }

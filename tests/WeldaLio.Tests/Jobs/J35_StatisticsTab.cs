@@ -26,6 +26,14 @@ namespace WeldaLio.Tests.Jobs
             screen = app.Swipe("(pull to refresh)", "down");
             Assert.Contains("待机\n  ０ 台\n  运行\n  ３ 台", screen);
             Assert.Contains("设备开工率 75.00 %", screen);
+
+            // a company with no active device: no counts, the message instead
+            foreach (var device in app.Server.Store.Devices)
+                device.Status = DeviceType.Invalid;
+            app.Start();
+            screen = app.Screen;
+            Assert.Contains("不存在任何设备！", screen);
+            Assert.DoesNotContain("设备开工率", screen);
         }
     }
 }
