@@ -40,14 +40,14 @@ namespace WeldaLio.Host
             return phone;
         }
 
-        /// <summary>Runs the app until it is idle and no loading dialog shows, or a dialog waits for the user (at most max).</summary>
+        /// <summary>Runs the app until it is idle and no loading dialog covers the page (at most max).</summary>
         public void WaitIdle(TimeSpan? max = null)
         {
             var end = DateTime.UtcNow + (max ?? MaxWait);
             do
             {
                 PhonePlatform.RunUntilIdle(end - DateTime.UtcNow);
-                if (!Screen.IsLoading || Screen.WaitsForUser)
+                if (!Screen.IsLoading)
                     return;
                 PhonePlatform.WaitForWork(TimeSpan.FromMilliseconds(50));
             } while (DateTime.UtcNow < end);

@@ -50,8 +50,7 @@ namespace WeldaLio.Host
             while (!PhonePlatform.QuitRequested)
             {
                 PhonePlatform.RunPending();
-                // A dialog waiting for the user shows above the loading indicator and takes the answer.
-                if (!PhonePlatform.IsIdle || Screen.IsLoading && !Screen.WaitsForUser)
+                if (!PhonePlatform.IsIdle || Screen.IsLoading)
                 {
                     PhonePlatform.WaitForWork(TimeSpan.FromMilliseconds(50));
                     continue;

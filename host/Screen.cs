@@ -80,8 +80,11 @@ namespace WeldaLio.Host
 
         static DialogState AcrDialog => (UserDialogs.Instance as StandInUserDialogs)?.Current;
 
-        /// <summary>True while a loading dialog (Acr.UserDialogs ShowLoading) is shown.</summary>
-        public static bool IsLoading => (UserDialogs.Instance as StandInUserDialogs)?.IsLoading ?? false;
+        /// <summary>
+        /// True while a loading dialog (Acr.UserDialogs ShowLoading) covers the page; not while a dialog above it
+        /// waits for the user, who sees and answers that one.
+        /// </summary>
+        public static bool IsLoading => ((UserDialogs.Instance as StandInUserDialogs)?.IsLoading ?? false) && !WaitsForUser;
 
         /// <summary>True while an alert, confirm or action sheet waits for an answer.</summary>
         public static bool WaitsForUser => AcrDialog != null || PhonePlatform.Dialogs.Count > 0;
@@ -265,15 +268,10 @@ namespace WeldaLio.Host
             if (first > 0)
                 Add(indent, $"({first} rows above)");
             var shown = 0;
-            var total = 0;
-            for (var i = 0; i < templated.Count; i++, total++)
-                if (total >= first && shown < VisibleRows)
-                {
-                    WalkRow(list, templated[i], i, indent);
-                    shown++;
-                }
-            if (total > first + shown)
-                Add(indent, $"({total - first - shown} more rows below)");
+            for (var i = first; i < templated.Count && shown < VisibleRows; i++, shown++)
+                WalkRow(list, templated[i], i, indent);
+            if (templated.Count > first + shown)
+                Add(indent, $"({templated.Count - first - shown} more rows below)");
 
             if (list.Footer is Element footer)
                 Walk(footer, indent, null);
@@ -431,6 +429,7 @@ namespace WeldaLio.Host
             var parts = (command ?? "").Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length == 0)
                 return null;
+            var rest = command.Trim().Substring(parts[0].Length).Trim();
             try
             {
                 switch (parts[0])
@@ -440,11 +439,10 @@ namespace WeldaLio.Host
                     case "swipe" when parts.Length > 2 && parts[2] == "up": return Scroll(TargetAt(parts));
                     case "swipe": return Swipe(TargetAt(parts), parts.Length > 2 ? parts[2] : "");
                     case "scan":
-                        var text = command.Trim().Substring(4).Trim();
-                        return _scanner != null && _scanner.Scan(text) ? null : "nothing scans here";
+                        return _scanner != null && _scanner.Scan(rest) ? null : "nothing scans here";
                     case "push":
                         // Stands in for an arriving push message: the head hands its text to the app's messenger.
-                        Mvx.Resolve<IMvxMessenger>().Publish(new NotificationMessage(this, command.Trim().Substring(4).Trim()));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new NotificationMessage(this, rest));
                         return null;
                     case "back": return Back();
                     case "ok": return Answer(true);
@@ -604,9 +602,8 @@ namespace WeldaLio.Host
             if (list == null)
                 return "swipe up scrolls a list: give one of its rows";
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
-            var count = templated.Count;
             _firstRow.TryGetValue(list, out var first);
-            _firstRow[list] = Math.Max(0, Math.Min(first + VisibleRows, count - VisibleRows));
+            _firstRow[list] = Math.Max(0, Math.Min(first + VisibleRows, templated.Count - VisibleRows));
             return null;
         }
 
