@@ -43,7 +43,7 @@ namespace WeldaLio.Core
             {
                 _dialogService.Alert("连接服务器超时...", "错误", "确定");
             }
-            else if (ex.InnerException is WebException)
+            else if (ex is WebException)
             {
                 _dialogService.Alert("无法连接服务器...", "错误", "确定");
             }
