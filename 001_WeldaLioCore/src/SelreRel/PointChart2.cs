@@ -478,7 +478,7 @@ namespace SelreRel
 
             float itemWidth = 10;
             var doLoop = true;
-            do
+            while (doLoop && itemCount > 0)
             {
                 doLoop = false;
                 itemWidth = (width - (itemCount + 1) * PointAreaMargin) / itemCount;
@@ -497,7 +497,7 @@ namespace SelreRel
                     PointAreaMargin = PointAreaMargin * 1.5f;
                     doLoop = true;
                 }
-            } while (doLoop);
+            }
 
             // The plot height is whatever remains after Margin, the footer and the header.
             float itemHeight = height - Margin - footerHeight - headerHeight;

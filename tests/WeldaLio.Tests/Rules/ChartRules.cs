@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Microcharts;
 using SelreRel;
 using SkiaSharp;
@@ -44,6 +45,18 @@ namespace WeldaLio.Tests.Rules
             Assert.DoesNotContain(chart.Entries, e => ((Entry2)e).IsSelected);
             Assert.Null(chart.SelectedItem);
             Assert.Equal(new[] { 2, -1 }, changes);
+        }
+
+        [Fact]
+        public void AChartWithoutEntriesIsDrawn()
+        {
+            var draw = Task.Run(() =>
+            {
+                using (var bitmap = new SKBitmap(300, 200))
+                using (var canvas = new SKCanvas(bitmap))
+                    Chart().Draw(canvas, 300, 200);
+            });
+            Assert.True(draw.Wait(10000));
         }
 
         [Fact]
