@@ -104,6 +104,7 @@ namespace WeldaLio.Core.ViewModels
             var dies = new List<KeyValuePair<string, string>> {new KeyValuePair<string, string>(string.Empty, "全部")};
             ProduceChartData =
                 await ApiClient.Default.Device_DeviceStatisticsViewModelAsync(this.LastFilterModel);
+            this.LastReqDate = ProduceChartData.LastReqDate;
             foreach (var f in ProduceChartData.ListDieName)
             {
                 dies.Add(new KeyValuePair<string, string>(f,f));
