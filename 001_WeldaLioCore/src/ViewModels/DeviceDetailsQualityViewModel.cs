@@ -141,6 +141,8 @@ namespace WeldaLio.Core.ViewModels
         {
             // Needs a finished load; the start, end and die of the loaded sample are handed on so
             // the feature list shows the same range.
+            if (this.RemoteQualityViewModel == null)
+                return;
             this.For<DeviceDetailsFetureListViewModel>()
                 .WithParam(v => v.NetDeviceId, this.NetDeviceId)
                 .WithParam(v => v.EquipmentName, this.EquipmentName)
