@@ -88,11 +88,12 @@ namespace WeldaLio.Core.ViewModels
 
                     // After adding, the list switches to the workshop chosen for the new device
                     // and reloads.
-                    addNewModel.AddedDeviceAction = () =>
-                    {
-                        SelectedWorkShop = addNewModel.WorkShop;
-                        ForceRefreshView();
-                    };
+                    if (addNewModel != null)
+                        addNewModel.AddedDeviceAction = () =>
+                        {
+                            SelectedWorkShop = addNewModel.WorkShop;
+                            ForceRefreshView();
+                        };
                     break;
 
                 case ScanQRType.KanbanDevieUrl:
@@ -158,7 +159,7 @@ namespace WeldaLio.Core.ViewModels
             }
             else if ((DateTime.Now - LastInitializedDateTime).TotalMinutes > 10.0f)
             {
-                SafeRun(OnRefreshScrollViewAsync);
+                ForceRefreshView();
             }
             base.ViewAppearing();
         }
