@@ -27,23 +27,23 @@ namespace WeldaLio.Core.WebApi
 
         private static DateTime MinDate = new DateTime(2000, 01, 01);
 
-        public bool ShowDeviceInfo { get { return AppendInfo.Typeofjointforce > 0 && AppendInfo.Modelstroke > 0; } }
+        public bool ShowDeviceInfo { get { return AppendInfo != null && AppendInfo.Typeofjointforce > 0 && AppendInfo.Modelstroke > 0; } }
 
         public bool ShowLastMaintenance { get { return ShowLastMonthMaintenance || ShowLastQuarterlyMaintenance || ShowLastYearMaintenance; } }
 
-        public bool ShowLastMonthMaintenance { get { return MaintenanceInfo.LastMonthMaintenance > MinDate; } }
+        public bool ShowLastMonthMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.LastMonthMaintenance > MinDate; } }
 
-        public bool ShowLastQuarterlyMaintenance { get { return MaintenanceInfo.LastQuarterlyMaintenance > MinDate; } }
+        public bool ShowLastQuarterlyMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.LastQuarterlyMaintenance > MinDate; } }
 
-        public bool ShowLastYearMaintenance { get { return MaintenanceInfo.LastYearMaintenance > MinDate; } }
+        public bool ShowLastYearMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.LastYearMaintenance > MinDate; } }
 
         public bool ShowNextMaintenance { get { return ShowNextMonthMaintenance || ShowNextQuarterlyMaintenance || ShowNextYearMaintenance; } }
 
-        public bool ShowNextMonthMaintenance { get { return MaintenanceInfo.NextMonthMaintenance > MinDate; } }
+        public bool ShowNextMonthMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.NextMonthMaintenance > MinDate; } }
 
-        public bool ShowNextQuarterlyMaintenance { get { return MaintenanceInfo.NextQuarterlyMaintenance > MinDate; } }
+        public bool ShowNextQuarterlyMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.NextQuarterlyMaintenance > MinDate; } }
 
-        public bool ShowNextYearMaintenance { get { return MaintenanceInfo.NextYearMaintenance > MinDate; } }
+        public bool ShowNextYearMaintenance { get { return MaintenanceInfo != null && MaintenanceInfo.NextYearMaintenance > MinDate; } }
 
         [JsonProperty("WorkShop", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string WorkShop { get; set; }
