@@ -11,7 +11,7 @@ namespace WeldaLio.Core.XamarinExtension
             {
                 SetValue(CheckedProperty, value);
                 // Redraws so the look follows Checked. Bindings and direct SetValue calls skip
-                // this setter and do not redraw.
+                // this setter and redraw through the property-changed callback.
                 InvalidateSurface();
             }
         }
@@ -19,7 +19,7 @@ namespace WeldaLio.Core.XamarinExtension
 
         public static readonly BindableProperty CheckedProperty =
             BindableProperty.Create(nameof(Checked), typeof(bool), typeof(SKCheckButton),
-            false);
+            false, propertyChanged: (bindable, oldValue, newValue) => ((SKCheckButton)bindable).InvalidateSurface());
 
     }
 }
