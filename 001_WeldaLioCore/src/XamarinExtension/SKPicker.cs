@@ -78,7 +78,7 @@ namespace WeldaLio.Core.XamarinExtension
         {
             if (bindable is SKPicker picker)
             {
-                if (picker.ItemsSource.Count > 0)
+                if (picker.ItemsSource != null && picker.ItemsSource.Count > 0)
                 {
                     if (picker.SelectedItem != null)
                     {
@@ -177,9 +177,9 @@ namespace WeldaLio.Core.XamarinExtension
 
             if (picker != null)
             {
-                // An index out of range, including the default -1, clears the item, the value and
-                // the text.
-                if ((picker.SelectedIndex < 0) || (picker.SelectedIndex > picker.ItemsSource.Count - 1))
+                // An index out of range, including the default -1, or no list clears the item, the
+                // value and the text.
+                if (picker.ItemsSource == null || (picker.SelectedIndex < 0) || (picker.SelectedIndex > picker.ItemsSource.Count - 1))
                 {
                     picker.SelectedItem = null;
                     picker.SelectedValue = null;
@@ -192,13 +192,13 @@ namespace WeldaLio.Core.XamarinExtension
 
                     picker.SelectedItem = selectedItem;
 
-                    // Members are found on the item's runtime type, ignoring case. A display value
-                    // that is not a string leaves Text null.
+                    // Members are found on the item's runtime type, ignoring case. A member the item
+                    // lacks leaves the value or Text null, as does a display value that is not a string.
                     var itemProperty = selectedItem.GetType().GetRuntimeProperties().FirstOrDefault(p => string.Equals(p.Name, picker.ValueMember, StringComparison.OrdinalIgnoreCase));
 
-                    picker.SelectedValue = itemProperty.GetValue(selectedItem);
+                    picker.SelectedValue = itemProperty?.GetValue(selectedItem);
                     itemProperty = selectedItem.GetType().GetRuntimeProperties().FirstOrDefault(p => string.Equals(p.Name, picker.DisplayMember, StringComparison.OrdinalIgnoreCase));
-                    picker.Text = itemProperty.GetValue(selectedItem) as string;
+                    picker.Text = itemProperty?.GetValue(selectedItem) as string;
                 }
 
                 // Raised on every index change, including clears, after item, value and text are
