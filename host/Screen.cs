@@ -101,7 +101,7 @@ namespace WeldaLio.Host
 
             // Like the renderer, lays the shown page out on the phone's screen (this sizes and draws
             // the SkiaSharp views).
-            var shown = (Page)page.Navigation.ModalStack.LastOrDefault() ?? Application.Current.MainPage;
+            var shown = page.Navigation.ModalStack.LastOrDefault() ?? Application.Current.MainPage;
             var size = Device.Info.ScaledScreenSize;
             if (shown.Bounds.Size != size)
                 shown.Layout(new Rectangle(0, 0, size.Width, size.Height));

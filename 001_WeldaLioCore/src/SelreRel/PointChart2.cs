@@ -192,7 +192,7 @@ namespace SelreRel
             var entries = new List<YLabelEntry>();
             for (int i = 0; i <= division; i++)
             {
-                float value = MaxValue * ((float)i / (float)division);
+                float value = MaxValue * ((float)i / division);
                 entries.Add(new YLabelEntry { Value = value, VauleLabel = value.ToString("F1"), ShowLabelLine = ShowYLabelLine });
             }
 
@@ -203,7 +203,7 @@ namespace SelreRel
             {
                 for (int i = 1; i <= division; i++)
                 {
-                    float value = MinValue * ((float)i / (float)division);
+                    float value = MinValue * ((float)i / division);
                     entries.Add(new YLabelEntry { Value = value, VauleLabel = value.ToString("F1"), ShowLabelLine = ShowYLabelLine });
                 }
             }

@@ -210,7 +210,7 @@ namespace WeldaLio.Core.ViewModels
                 var count = 11;//取最近12个
 
            
-                var mColor = (SKColor)SKColors.White;
+                var mColor = SKColors.White;
                 var list = new List<Microcharts.Entry>();
                 foreach (var f in ProduceChartData.PointsExt)
                 {

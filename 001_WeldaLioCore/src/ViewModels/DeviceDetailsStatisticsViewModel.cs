@@ -180,8 +180,8 @@ namespace WeldaLio.Core.ViewModels
                 var count = 11;//取最近12个
 
               
-                var bgColor = (SKColor) SKColors.White;
-                var bgColor2 = (SKColor) SKColors.White;
+                var bgColor = SKColors.White;
+                var bgColor2 = SKColors.White;
 
                 var list = new List<Microcharts.Entry>();
                 // Walking backward while inserting at index 0 keeps the last 12 points in their

@@ -105,7 +105,7 @@ namespace WeldaLio.Core.ViewModels
                     WorkingCountChartLabels.Add(new PieWorkingCountLabelInfo()
                     {
                         Label = Resources.ResourceManager.GetString($"WorkStatus_{item.Status}"),
-                        ValueLabel = $"{(item.Count.ToString().PadLeft(2, ' '))}".ToSBC(true) + " 台",
+                        ValueLabel = item.Count.ToString().PadLeft(2, ' ').ToSBC(true) + " 台",
                         Color = PieColors[item.Status]
                     });
                 }

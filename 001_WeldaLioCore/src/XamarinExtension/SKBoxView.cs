@@ -210,8 +210,8 @@ namespace WeldaLio.Core.XamarinExtension
             // from top-right to bottom-left.
             var colors = new SKColor[]
             {
-            new SKColor((byte) 37, (byte) 181, (byte) 172),
-            new SKColor((byte) 25, (byte) 126, (byte) 194)
+            new SKColor(37, 181, 172),
+            new SKColor(25, 126, 194)
             };
             var start = new SKPoint(info.Width, 0); //右上
             var end = new SKPoint(0, info.Height); //左下

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Microcharts;
 using SelreRel;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
@@ -16,7 +15,7 @@ namespace WeldaLio.Tests.Rules
     public class ChartRules
     {
         static PointChart2 Chart(params float[] values) =>
-            new PointChart2 { Entries = values.Select(v => (Entry)new Entry2(v) { ValueLabel = v.ToString() }).ToList() };
+            new PointChart2 { Entries = values.Select(v => new Entry2(v) { ValueLabel = v.ToString() }).ToList() };
 
         static Entry2 At(PointChart2 chart, int i) => (Entry2)chart.Entries.ElementAt(i);
 
