@@ -44,13 +44,13 @@ namespace WeldaLio.Core
                     break;
             }
 
-            var s = Mvx.Resolve<ILocalSettingService>();
+            var settings = Mvx.Resolve<ILocalSettingService>();
             // A changed title means a different variant and server, so the stored token is cleared
             // and the user must log in again.
-            if (s.AppTitleName != appTitle)
+            if (settings.AppTitleName != appTitle)
             {
-                s.AppTitleName = appTitle;
-                s.Token = string.Empty;
+                settings.AppTitleName = appTitle;
+                settings.Token = string.Empty;
             }
         }
     }

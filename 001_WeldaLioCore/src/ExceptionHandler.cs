@@ -16,7 +16,7 @@ namespace WeldaLio.Core
         /// </summary>
         public static async void DoWithException(System.Exception ex)
         {
-            var _dialogService = Mvx.Resolve<IUserDialogs>();
+            var dialogService = Mvx.Resolve<IUserDialogs>();
             // Only the innermost exception is classified, so wrapped task errors are matched by
             // their root cause.
             while (ex.InnerException != null)
@@ -26,49 +26,49 @@ namespace WeldaLio.Core
 
             if (ex is SwaggerException)
             {
-                var hex = ex as SwaggerException;
+                var swaggerException = ex as SwaggerException;
                 // A 401 sends the user to the login page once the alert is closed.
-                if (hex.StatusCode == 401)
+                if (swaggerException.StatusCode == 401)
                 {
-                    await _dialogService.AlertAsync("用户认证失败，请重新登录", "错误", "确定");
+                    await dialogService.AlertAsync("用户认证失败，请重新登录", "错误", "确定");
                     await Mvx.Resolve<IMvxNavigationService>().Navigate<LoginViewModel>();
                 }
                 else
                 {
-                    hex.ShowErrMsg();
+                    swaggerException.ShowErrMsg();
                 }
             }
             // A refused connection is no timeout: it falls through to the "Connection refused" branch below.
             else if (ex is TaskCanceledException || (ex is SocketException se && se.SocketErrorCode != SocketError.ConnectionRefused))
             {
-                _dialogService.Alert("连接服务器超时...", "错误", "确定");
+                dialogService.Alert("连接服务器超时...", "错误", "确定");
             }
             else if (ex is WebException)
             {
-                _dialogService.Alert("无法连接服务器...", "错误", "确定");
+                dialogService.Alert("无法连接服务器...", "错误", "确定");
             }
             else if (ex.Message.Contains("A connection with the server could not be established"))
             {
-                _dialogService.Alert("无法连接服务器...", "错误", "确定");
+                dialogService.Alert("无法连接服务器...", "错误", "确定");
             }
             else if (ex.Message.Contains("Connection refused"))
             {
-                _dialogService.Alert("无法连接服务器...", "错误", "确定");
+                dialogService.Alert("无法连接服务器...", "错误", "确定");
             }
             else if (ex.Message.Contains("The server name or address could not be resolved"))
             {
-                _dialogService.Alert("无法解析服务器地址...", "错误", "确定");
+                dialogService.Alert("无法解析服务器地址...", "错误", "确定");
             }
             else if (ex.Message == "Unauthorized")
             {
-                _dialogService.Alert("用户认证失败，请退出后重新登录", "错误", "确定");
+                dialogService.Alert("用户认证失败，请退出后重新登录", "错误", "确定");
             }
             else
             {
                 // Only unrecognised errors are reported to the server, then a generic alert is
                 // shown.
                 DoWithUnHandleException(ex);
-                _dialogService.Alert("发生未知错误", "错误", "OK");
+                dialogService.Alert("发生未知错误", "错误", "OK");
             }
         }
 

@@ -23,18 +23,18 @@ namespace WeldaLio.Core
         internal static async Task<VersionCheckerResult> CheckUpdate()
         {
             var device = Mvx.Resolve<IDeviceService>();
-            var Url = $"{ApiClient.Default.FilesUrl}/Version/{device.RuntimePlatform}.txt";
+            var versionFileUrl = $"{ApiClient.Default.FilesUrl}/Version/{device.RuntimePlatform}.txt";
             var client = new System.Net.WebClient();
-            var result = await client.DownloadStringTaskAsync(Url);
+            var result = await client.DownloadStringTaskAsync(versionFileUrl);
             var info = JsonConvert.DeserializeObject<VersionInfo>(result);
 
-            var _dialogService = Mvx.Resolve<IUserDialogs>();
+            var dialogService = Mvx.Resolve<IUserDialogs>();
 
             // Below Min, the update page opens after the alert closes and the caller gets
             // MustBeUpdated.
             if (!IsAppVerOK(AppVer.Version, info.Min))
             {
-                await _dialogService.AlertAsync("版本过低，请升级至最新版本", "错误", "确定");
+                await dialogService.AlertAsync("版本过低，请升级至最新版本", "错误", "确定");
                 device.OpenUrl(info.Url);
                 return VersionCheckerResult.MustBeUpdated;
             }
@@ -43,7 +43,7 @@ namespace WeldaLio.Core
             {
                 // Confirm is not awaited, so AskForUpdate is returned while the dialog is still
                 // open.
-                _dialogService.Confirm(new ConfirmConfig
+                dialogService.Confirm(new ConfirmConfig
                 {
                     Message = "发现新版本，是否进行升级?",
                     CancelText = "取消",
@@ -68,12 +68,12 @@ namespace WeldaLio.Core
         /// true at the second part, and against 2.11 it is true after two equal parts. A shorter
         /// app version or a non-number part throws and yields false.
         /// </summary>
-        private static bool IsAppVerOK(string appVer, string appMinVer)
+        private static bool IsAppVerOK(string appVer, string serverVer)
         {
             try
             {
                 var myVersion = VerTextToInt(appVer);
-                var serveVersion = VerTextToInt(appMinVer);
+                var serveVersion = VerTextToInt(serverVer);
                 for (int i = 0; i < serveVersion.Length; i++)
                 {
                     if (myVersion[i] < serveVersion[i])

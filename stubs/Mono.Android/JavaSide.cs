@@ -14,7 +14,7 @@ namespace Android.Runtime
 
 		const string TagManager = "com/umeng/message/tag/TagManager";
 		const string JUtrack = "com/umeng/message/common/impl/json/JUtrack";
-		const string Alias = "(Ljava/lang/String;Ljava/lang/String;Lorg/json/JSONObject;Lcom/umeng/message/UTrack$ICallBack;)V";
+		const string AliasSignature = "(Ljava/lang/String;Ljava/lang/String;Lorg/json/JSONObject;Lcom/umeng/message/UTrack$ICallBack;)V";
 
 		static readonly object gate = new object ();
 		static readonly List<string> calls = new List<string> ();
@@ -44,9 +44,9 @@ namespace Android.Runtime
 				JNIEnv.DeleteLocalRef (list);
 				return 0;
 			},
-			[JUtrack + ".addAlias" + Alias] = (self, a) => RecordAlias ("addAlias", a),
-			[JUtrack + ".setAlias" + Alias] = (self, a) => RecordAlias ("setAlias", a),
-			[JUtrack + ".deleteAlias" + Alias] = (self, a) => RecordAlias ("deleteAlias", a),
+			[JUtrack + ".addAlias" + AliasSignature] = (self, a) => RecordAlias ("addAlias", a),
+			[JUtrack + ".setAlias" + AliasSignature] = (self, a) => RecordAlias ("setAlias", a),
+			[JUtrack + ".deleteAlias" + AliasSignature] = (self, a) => RecordAlias ("deleteAlias", a),
 		};
 
 		/// <summary>The Java calls the stand-in does not implement, and the alias calls, in order.</summary>

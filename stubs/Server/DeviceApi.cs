@@ -297,11 +297,11 @@ namespace WeldaLio.Server
             h.Api("POST", "Device/ReplaceDevice", c =>
             {
                 var d = Find(c, c.QueryInt("netDeviceId"));
-                var n = Shipped(c, c.Query("newImei"), null);
+                var newHost = Shipped(c, c.Query("newImei"), null);
                 // The device keeps its id, name and history on the new host; the old host is retired.
-                (d.Imei, n.Imei) = (n.Imei, d.Imei);
-                (d.ActivationCode, n.ActivationCode) = (n.ActivationCode, d.ActivationCode);
-                n.Status = DeviceType.Invalid;
+                (d.Imei, newHost.Imei) = (newHost.Imei, d.Imei);
+                (d.ActivationCode, newHost.ActivationCode) = (newHost.ActivationCode, d.ActivationCode);
+                newHost.Status = DeviceType.Invalid;
                 return null;
             });
 

@@ -104,7 +104,7 @@ namespace WeldaLio.Server
             foreach (var t in Tasks) t.Resolve(now);
             foreach (var r in Recharges) { r.DtStart = now.Date.AddDays(-r.StartDaysAgo); r.DtEnd = r.DtStart.AddMonths(r.Months); r.PaymentDate = r.DtStart < now ? r.DtStart : now.Date; }
             var rnd = new Random(NetDeviceId);
-            double R(double[] range) => range[0] + rnd.NextDouble() * (range[1] - range[0]);
+            double RandomIn(double[] range) => range[0] + rnd.NextDouble() * (range[1] - range[0]);
             if (Use != null)
                 for (int day = Use.Days - 1; day >= Use.EndDaysAgo; day--)
                     for (int shift = 1; shift <= 3; shift++)
@@ -112,9 +112,9 @@ namespace WeldaLio.Server
                         var start = now.Date.AddDays(-day).AddHours((shift - 1) * 8);
                         if (start > now) continue;
                         double hours = Math.Min(8, (now - start).TotalHours);
-                        double work = hours * R(Use.WorkRatio), perf = R(Use.PerfRatio);
+                        double work = hours * RandomIn(Use.WorkRatio), perf = RandomIn(Use.PerfRatio);
                         int total = (int)(work * 3600 * perf / Use.Cycle);
-                        int bad = (int)(total * R(Use.BadRatio)), tries = (int)(total * Use.TryRatio);
+                        int bad = (int)(total * RandomIn(Use.BadRatio)), tries = (int)(total * Use.TryRatio);
                         UseRecords.Add(new UseRecord
                         {
                             Start = start, Hours = hours, Shift = (ShiftsNoEnum)shift, Die = Use.Dies[(day / Use.DieDays) % Use.Dies.Count],

@@ -295,7 +295,7 @@ namespace SelreRel
                 {
                     // Same mapping as the points, so the line sits at the level of a point with
                     // that value.
-                    var p = (float)(HeaderHeight + (MaxValue - WarnLineValue) / ValueRange * ItemSize.Height);
+                    var warnLineY = (float)(HeaderHeight + (MaxValue - WarnLineValue) / ValueRange * ItemSize.Height);
 
                     using (var paint = new SKPaint
                     {
@@ -306,7 +306,7 @@ namespace SelreRel
                         PathEffect = SKPathEffect.CreateDash(new float[] { 10, 5, 2, 5 }, 0)
                     })
                     {
-                        canvas.DrawLine(Margin, p , chartWidth, p , paint);
+                        canvas.DrawLine(Margin, warnLineY , chartWidth, warnLineY , paint);
                     }
                 }
 
@@ -737,24 +737,24 @@ namespace SelreRel
                         var text = entry.ValueLabel;
                         paint.MeasureText(text, ref bounds);
 
-                        var bw = bounds.Width / 2;
-                        var bh = bounds.Height / 2;
-                        var aw = pos.X - bw;
+                        var halfTextWidth = bounds.Width / 2;
+                        var halfTextHeight = bounds.Height / 2;
+                        var textX = pos.X - halfTextWidth;
                         // All labels share one baseline near the top of the canvas.
-                        var ah = Margin + bh;
+                        var textY = Margin + halfTextHeight;
 
                         if (entry2.IsSelected)
                         {
                             // The selected label gets a filled box in the entry colour, inflated
                             // 20 px sideways and 10 px vertically. The white text is then drawn
                             // over it.
-                            var r = new SKRect(aw, Margin - bh, pos.X + bw, ah);
+                            var r = new SKRect(textX, Margin - halfTextHeight, pos.X + halfTextWidth, textY);
                             r.Inflate(20, 10);
                             canvas.DrawRect(r, paint);
                         }
 
                         paint.Color = new SKColor(255, 255, 255);
-                        canvas.DrawText(text, aw, ah, paint);
+                        canvas.DrawText(text, textX, textY, paint);
                     }
                 }
             }

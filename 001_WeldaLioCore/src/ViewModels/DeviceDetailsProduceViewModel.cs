@@ -287,15 +287,15 @@ namespace WeldaLio.Core.ViewModels
             this.RaiseAllPropertiesChanged();
         }
 
-        private string FormatNumber(string f1, string f2, double val)
+        private string FormatNumber(string tenThousandsFormat, string unitsFormat, double val)
         {
             if (val > 10000)
             {
-                return string.Format(f1, val / 10000);
+                return string.Format(tenThousandsFormat, val / 10000);
             }
             else
             {
-                return string.Format(f2, val);
+                return string.Format(unitsFormat, val);
             }
         }
 

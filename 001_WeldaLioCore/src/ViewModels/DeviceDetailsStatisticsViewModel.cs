@@ -180,8 +180,8 @@ namespace WeldaLio.Core.ViewModels
                 var count = 11;//取最近12个
 
               
-                var bgColor = SKColors.White;
-                var bgColor2 = SKColors.White;
+                var barColor = SKColors.White;
+                var labelColor = SKColors.White;
 
                 var list = new List<Microcharts.Entry>();
                 // Walking backward while inserting at index 0 keeps the last 12 points in their
@@ -197,8 +197,8 @@ namespace WeldaLio.Core.ViewModels
                     {
                         ValueLabel =  Math.Abs(val) < 0.00001f ? string.Empty : $"{val:0}%",
                         Label = f.Label,
-                        Color = bgColor,
-                        TextColor = bgColor2,
+                        Color = barColor,
+                        TextColor = labelColor,
                         Tag = f.LabelTime,
                     });
                 }
@@ -232,8 +232,8 @@ namespace WeldaLio.Core.ViewModels
         /// <summary>
         /// 当选择了图表中的某项时 ，更新面积图的相关数值（当前值，平均值）
         /// </summary>
-        /// <param name="obj"></param>
-        private void SelectedBarItemChanged(int obj)
+        /// <param name="selectedIndex"></param>
+        private void SelectedBarItemChanged(int selectedIndex)
         {
           
             var chart = UtilizationChart as SelreRel.BarChart2;

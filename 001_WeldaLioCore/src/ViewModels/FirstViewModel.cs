@@ -164,26 +164,26 @@ namespace WeldaLio.Core.ViewModels
         void UpdateAppIcon()
         {
             // Every app type other than SELTAVEX uses the GALRITIA icon.
-            var tag = IconType.GALRITIA;
+            var iconType = IconType.GALRITIA;
 
             var appType = LocalSettingService.AppType;
             if (appType == CustomAppType.SELTAVEX)
             {
-                tag = IconType.SELTAVEX;
+                iconType = IconType.SELTAVEX;
             }
             else
             {
-                tag = IconType.GALRITIA;
+                iconType = IconType.GALRITIA;
             }
 
             // 设置不同的Icon
             {
                 // The icon is changed only when it differs from the stored one, avoiding a
                 // platform icon switch on every launch.
-                if (LocalSettingService.AppIconType != tag)
+                if (LocalSettingService.AppIconType != iconType)
                 {
-                    OsApiService.ChangeIcon(tag);
-                    LocalSettingService.AppIconType = tag;
+                    OsApiService.ChangeIcon(iconType);
+                    LocalSettingService.AppIconType = iconType;
                     LocalSettingService.Save();
                 }
             }

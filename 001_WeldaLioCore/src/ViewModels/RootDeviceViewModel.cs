@@ -205,13 +205,13 @@ namespace WeldaLio.Core.ViewModels
                 // Lowest yesterday ratio is marked min; the highest becomes max only if above
                 // zero. With one device above zero it is max, not min; if all are 0 the first
                 // stays min.
-                var any = ListDevices.OrderBy(o => o.YesterdayUseRatio);
-                any.First().IsMinOEEItem = true;
-                var p = any.Last();
-                if (p.YesterdayUseRatio > 0)
+                var byUseRatio = ListDevices.OrderBy(o => o.YesterdayUseRatio);
+                byUseRatio.First().IsMinOEEItem = true;
+                var highest = byUseRatio.Last();
+                if (highest.YesterdayUseRatio > 0)
                 {
-                    p.IsMaxOEEItem = true;
-                    p.IsMinOEEItem = false;
+                    highest.IsMaxOEEItem = true;
+                    highest.IsMinOEEItem = false;
                 }
             }
         }

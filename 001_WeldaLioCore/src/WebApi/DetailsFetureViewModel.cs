@@ -49,8 +49,8 @@ namespace WeldaLio.Core.WebApi
         {
             if (Feture != null)
             {
-                var b = Controller.ColumnIndexs[index];
-                return Feture[b].ToString(Controller.MyFeatureFormats[b]);
+                var featureIndex = Controller.ColumnIndexs[index];
+                return Feture[featureIndex].ToString(Controller.MyFeatureFormats[featureIndex]);
             }
             else
             {
@@ -66,8 +66,8 @@ namespace WeldaLio.Core.WebApi
 
         private Color GetFeatureColorTextColor(int index)
         {
-            var b = Controller.ColumnIndexs[index];
-            if (FeatureWarn != null && FeatureWarn[b])
+            var featureIndex = Controller.ColumnIndexs[index];
+            if (FeatureWarn != null && FeatureWarn[featureIndex])
             {
                 return Color.Red;
             }

@@ -39,15 +39,15 @@ namespace WeldaLio.Tests.Rules
             using (new RulesApp())
             {
                 // 1001: one lapsed, one in use now; 1003: one in use now, one starting later
-                var a = Records(1001);
-                var b = Records(1003);
+                var records1001 = Records(1001);
+                var records1003 = Records(1003);
 
-                Assert.Equal(new[] { RechargeRecordType.UsingNow }, a.UsingRechargeRecordList.Select(r => r.RecordType));
-                Assert.Equal(new[] { RechargeRecordType.Lapsed }, a.LapsedRechargeRecordList.Select(r => r.RecordType));
-                Assert.Equal(new[] { RechargeRecordType.UsingNext, RechargeRecordType.UsingNow }, b.UsingRechargeRecordList.Select(r => r.RecordType));
-                Assert.False(b.IsEmptyRecord);
-                b.RecordTypeChecked = Core.ViewModels.RechargeCheckedType.Lapsed;
-                Assert.True(b.IsEmptyRecord);
+                Assert.Equal(new[] { RechargeRecordType.UsingNow }, records1001.UsingRechargeRecordList.Select(r => r.RecordType));
+                Assert.Equal(new[] { RechargeRecordType.Lapsed }, records1001.LapsedRechargeRecordList.Select(r => r.RecordType));
+                Assert.Equal(new[] { RechargeRecordType.UsingNext, RechargeRecordType.UsingNow }, records1003.UsingRechargeRecordList.Select(r => r.RecordType));
+                Assert.False(records1003.IsEmptyRecord);
+                records1003.RecordTypeChecked = Core.ViewModels.RechargeCheckedType.Lapsed;
+                Assert.True(records1003.IsEmptyRecord);
             }
         }
 

@@ -97,14 +97,14 @@ namespace Anetwork.Channel.Cookie {
 		{
 			if (id_setCookie_Ljava_lang_String_Ljava_util_Map_ == IntPtr.Zero)
 				id_setCookie_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "setCookie", "(Ljava/lang/String;Ljava/util/Map;)V");
-			IntPtr native_a = JNIEnv.NewString (p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// Copies the dictionary into a new Java Map held by a local reference. The finally
 			// deletes it together with the key string.
 			IntPtr native_p1 = JavaDictionary<string, IList<string>>.ToLocalJniHandle(p1);
 			try {
-				JNIEnv.CallStaticVoidMethod(class_ref, id_setCookie_Ljava_lang_String_Ljava_util_Map_, new JValue (native_a), new JValue (native_p1));
+				JNIEnv.CallStaticVoidMethod(class_ref, id_setCookie_Ljava_lang_String_Ljava_util_Map_, new JValue (native_p0), new JValue (native_p1));
 			} finally {
-				JNIEnv.DeleteLocalRef(native_a);
+				JNIEnv.DeleteLocalRef(native_p0);
 				JNIEnv.DeleteLocalRef(native_p1);
 			}
 		}
