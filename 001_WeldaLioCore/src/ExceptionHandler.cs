@@ -28,7 +28,7 @@ namespace WeldaLio.Core
             {
                 var swaggerException = ex as SwaggerException;
                 // A 401 sends the user to the login page once the alert is closed.
-                if (swaggerException.StatusCode == 401)
+                if (swaggerException.StatusCode == (int)HttpStatusCode.Unauthorized)
                 {
                     await dialogService.AlertAsync("用户认证失败，请重新登录", "错误", "确定");
                     await Mvx.Resolve<IMvxNavigationService>().Navigate<LoginViewModel>();

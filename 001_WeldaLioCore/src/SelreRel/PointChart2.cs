@@ -753,7 +753,7 @@ namespace SelreRel
                             canvas.DrawRect(r, paint);
                         }
 
-                        paint.Color = new SKColor(255, 255, 255);
+                        paint.Color = SKColors.White;
                         canvas.DrawText(text, textX, textY, paint);
                     }
                 }

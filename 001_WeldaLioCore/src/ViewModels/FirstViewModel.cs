@@ -69,7 +69,7 @@ namespace WeldaLio.Core.ViewModels
             {
                 RuntimePlatform = Device.RuntimePlatform,
                 DeviceIdiom = Device.Idiom.ToString(),
-                AppVer = "2.11.0",
+                AppVer = AppVer.Version,
                 DeviceWidth = OsApiService.ScreenWidth,
                 DeviceHeight = OsApiService.ScreenHeight
             });

@@ -18,7 +18,7 @@ namespace WeldaLio.Core.Views
             var content = pullLayout.Content;
             // On iOS the content from the XAML is wrapped in one more ScrollView before it is
             // handed back to the pull layout.
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 
                 var scrollView = new ScrollView();
@@ -36,7 +36,7 @@ namespace WeldaLio.Core.Views
         {
             // On non-iOS platforms the first allocation only clears the flag, so the row heights
             // are set from the second call onward. On iOS they are set on every call.
-            if (!_isFirst || Device.RuntimePlatform == "iOS")
+            if (!_isFirst || Device.RuntimePlatform == Device.iOS)
             {
                 // Top row gets 43.75% of the page, rounded. For example, a height of 800 gives 350
                 // for the top row, leaves 450, and the second row is set to 900.

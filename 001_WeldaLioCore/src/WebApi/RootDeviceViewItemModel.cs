@@ -43,7 +43,7 @@ namespace WeldaLio.Core.WebApi
             {
                 if (App.MyAppType == AppType.YunShuKong)
                 {
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                     {
                         return 1.5;
                     }
@@ -89,7 +89,7 @@ namespace WeldaLio.Core.WebApi
                     return Color.FromHex("#FF9000"); //ORANGE
                 }
 
-                return Color.FromHex("#ff0000");
+                return Color.Red;
             }
         }
 

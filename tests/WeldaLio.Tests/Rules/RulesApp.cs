@@ -45,7 +45,7 @@ namespace WeldaLio.Tests.Rules
 
         public static void Run(Task task)
         {
-            var end = DateTime.UtcNow.AddSeconds(30);
+            var end = DateTime.UtcNow + Phone.MaxWait;
             while (!task.IsCompleted && DateTime.UtcNow < end)
             {
                 PhonePlatform.RunPending();
