@@ -535,8 +535,7 @@ namespace SelreRel
                     if(ShowPointValue2)
                     {
                         float y2 = headerHeight + (MaxValue - entry2.Value2) / ValueRange * itemSize.Height;
-                        var pt2 = new SKPoint(x, y2);
-                        entry2.CurrentPos2 = pt2;
+                        entry2.CurrentPos2 = new SKPoint(x, y2);
                     }
                 }
             }

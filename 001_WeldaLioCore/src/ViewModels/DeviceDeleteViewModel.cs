@@ -80,8 +80,7 @@ namespace WeldaLio.Core.ViewModels
         /// </summary>
         void GoBackToRootAsync()
         {
-            var nav = Application.Current.MainPage as NavigationPage;
-            nav?.Navigation.PopToRootAsync();
+            (Application.Current.MainPage as NavigationPage)?.Navigation.PopToRootAsync();
         }
 
         /// <summary>

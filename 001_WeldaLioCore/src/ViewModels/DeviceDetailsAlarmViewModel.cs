@@ -110,8 +110,7 @@ namespace WeldaLio.Core.ViewModels
             }
             else
             {   //从APP端调用API获得设备详情信息
-                var data = await ApiClient.Default.Device_DetailsAlarmInfoAsync(NetDeviceId);
-                RemoteData = data;
+                RemoteData = await ApiClient.Default.Device_DetailsAlarmInfoAsync(NetDeviceId);
                 // On a full reload, an empty current list opens history instead; setting
                 // CurAlarmViewType also calls Refresh so the view re-reads the derived properties.
                 CurAlarmViewType = RemoteData.CurAlarmList.Count == 0 ?

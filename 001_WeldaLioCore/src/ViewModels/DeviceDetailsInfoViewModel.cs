@@ -179,8 +179,7 @@ namespace WeldaLio.Core.ViewModels
             {
                 NetDeviceId = this.NetDeviceId
             };
-            var remoteInfo = await ApiClient.Default.Device_DetailsInfo2Async(model);
-            this.DetailsInfo = remoteInfo;
+            this.DetailsInfo = await ApiClient.Default.Device_DetailsInfo2Async(model);
             // Adds a default choice at the top of both pickers: an empty key for alarms, -1 for
             // parameters.
             this.DetailsInfo.AllAlarmName2.Insert(0, new KeyValuePairOfStringAndString()

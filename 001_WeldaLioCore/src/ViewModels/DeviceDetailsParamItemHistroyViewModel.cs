@@ -84,8 +84,7 @@ namespace WeldaLio.Core.ViewModels
             else
             {
                 // A first load replaces RemoteData entirely rather than appending.
-                var remoteData = await ApiClient.Default.Device_DetailsParamItemHistoryListAsync(req);
-                this.RemoteData = remoteData;
+                this.RemoteData = await ApiClient.Default.Device_DetailsParamItemHistoryListAsync(req);
                 this.RemoteData.ListParams.ToList().ForEach(o =>
                 {
                     o.DictMapValue = dictMap;

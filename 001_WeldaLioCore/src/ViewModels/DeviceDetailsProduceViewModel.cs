@@ -190,8 +190,7 @@ namespace WeldaLio.Core.ViewModels
         /// </summary>
         internal async Task OnRefreshSeries()
         {
-            var modelFilter = this.GetCurFilterModel();
-            this.LastFilterModel = modelFilter;
+            this.LastFilterModel = this.GetCurFilterModel();
             this.ProduceChartData =
                 await ApiClient.Default.Device_DeviceStatisticsViewModelAsync(this.LastFilterModel);
             this.LastReqDate = ProduceChartData.LastReqDate;

@@ -59,8 +59,7 @@ namespace WeldaLio.Core.ViewModels
         {
             var data =await  ApiClient.Default.AppConfiguration_GetAppConfigurationAsync();
             // The configuration is stored as a JSON string in local settings.
-            string content = Newtonsoft.Json.JsonConvert.SerializeObject(data);
-            LocalSettingService.AppConfiguration = content;
+            LocalSettingService.AppConfiguration = Newtonsoft.Json.JsonConvert.SerializeObject(data);
         }
 
         protected async Task CheckWelecomeInfo()

@@ -30,8 +30,7 @@ namespace WeldaLio.Core.Views
 
         protected override async void OnAppearing()
         {
-            var osService = Mvx.Resolve<IOsApiService>();
-            osService.HideStatusBar();
+            Mvx.Resolve<IOsApiService>().HideStatusBar();
 
             base.OnAppearing();
 
@@ -47,8 +46,7 @@ namespace WeldaLio.Core.Views
 
         protected override void OnDisappearing()
         {
-            var osService = Mvx.Resolve<IOsApiService>();
-            osService.ShowStatusBar();
+            Mvx.Resolve<IOsApiService>().ShowStatusBar();
 
             base.OnDisappearing();
         }

@@ -17,8 +17,7 @@ namespace WeldaLio.Core.XamarinExtension
             BindablePropertyExt.Create<FcCellView, bool>(nameof(ShowTapFlag), false, BindingMode.OneWay,
                 propertyChanged:(b, o, n) =>
                 {
-                    var selfObj = (FcCellView) b;
-                    selfObj.OnAdjustLayout();
+                    ((FcCellView) b).OnAdjustLayout();
                 });
 
         public static readonly BindableProperty CommandProperty =

@@ -13,8 +13,7 @@ namespace WeldaLio.Core.XamarinExtension
         /// </summary>
         protected override async void OnPopupEditorAsync()
         {
-            var picker = new SKDatePickerList();
-            await Navigation.PushPopupAsync(picker);
+            await Navigation.PushPopupAsync(new SKDatePickerList());
         }
     }
 }
