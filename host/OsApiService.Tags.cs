@@ -1,4 +1,4 @@
-// The IOsApiService tag members: the device's push tags through the push SDK binding (002_Com),
+// The IOsApiService tag members: the device's push tags through the push SDK binding (UMengPushBinding.Android),
 // TagManager on the application context as the Android head does.
 using System;
 using System.Collections.Generic;
